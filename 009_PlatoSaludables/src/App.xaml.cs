@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace PlatoSaludables
+{
+    public partial class App : Application
+    {
+    }
+}
