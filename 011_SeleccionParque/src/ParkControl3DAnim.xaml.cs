@@ -13,7 +13,6 @@ using System.Windows.Shapes;
 using System.IO;
 using System.Reflection.Emit;
 using SeleccionParque.Properties;
-using Xceed.Wpf.Toolkit;
 using Size = System.Windows.Size;
 using Point = System.Windows.Point;
 

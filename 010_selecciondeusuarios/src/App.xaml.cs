@@ -1,6 +1,6 @@
 using System.Windows;
 
-namespace PlatoSaludables
+namespace selecciondeusuarios
 {
     public partial class App : Application
     {
