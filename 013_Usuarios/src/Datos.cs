@@ -28,6 +28,8 @@ namespace Usuarios
                 Directory.CreateDirectory(Path.GetDirectoryName(dataPath));
                 File.Copy(target, dataPath);
             }
+            // Every adapter opens the copy under ApplicationData.
+            Properties.Settings.Default["userBaseDataConnectionString"] = "Data Source=" + dataPath;
             this.ds = new baseDataDataSet();
             this.taUsers = new baseDataDataSetTableAdapters.TablaUsersTableAdapter();
             this.taUserLogros = new baseDataDataSetTableAdapters.TablaUserLogrosTableAdapter();
