@@ -492,7 +492,7 @@ namespace PlatoSaludables
             collaps();
 
             nombre_r.Text = rece_fila.nombre_receta; //Mostramos el nombre de esta receta en el despliegue de cartas.
-            dificultad = rece_fila.dificultad;
+            dificultad = (int)rece_fila.dificultad;
             // Recipe slot i is drawn on a fixed, non-sequential option: 0→op5, 1→op6, 2→op4,
             // 3→op3, 4→op7, 5→op8, 6→op2, 7→op9, 8→op10, 9→op1. The opN_MouseDown handlers and
             // estufa1_MouseDown use the same mapping in reverse, so all three places have to
@@ -982,12 +982,15 @@ namespace PlatoSaludables
         {
             op1.Visibility = System.Windows.Visibility.Collapsed;
             ven1.Visibility = System.Windows.Visibility.Collapsed;
+            op1_Copy.Visibility = System.Windows.Visibility.Collapsed;
 
             op2.Visibility = System.Windows.Visibility.Collapsed;
             ven2.Visibility = System.Windows.Visibility.Collapsed;
+            op2_Copy.Visibility = System.Windows.Visibility.Collapsed;
 
             op3.Visibility = System.Windows.Visibility.Collapsed;
             ven3.Visibility = System.Windows.Visibility.Collapsed;
+            op3_Copy.Visibility = System.Windows.Visibility.Collapsed;
 
             op4.Visibility = System.Windows.Visibility.Collapsed;
             ven4.Visibility = System.Windows.Visibility.Collapsed;
