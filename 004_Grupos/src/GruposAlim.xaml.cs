@@ -14,6 +14,8 @@ using System.Windows.Media.Imaging;
 using System.Windows.Shapes;
 using System.Data;
 using System.Windows.Threading;
+using Piramide;
+using selecciondeusuarios;
 
 namespace Grupos
 {
@@ -64,6 +66,8 @@ namespace Grupos
         public GruposAlim()
         {
             InitializeComponent();
+            // Esc cancels a drag: the key goes to the window that holds this control.
+            Loaded += delegate { Window.GetWindow(this).PreviewKeyDown += window1_PreviewKeyDown; };
         }
         private void sb_Completed(object sender, EventArgs e)
         {
@@ -203,7 +207,7 @@ namespace Grupos
             // shows "00:07".
             t++;
             if(t<=9)
-                tbtiempo.Text="0"+m+":0"+t;
+                tbtiempo.Text=(m>9?"":"0")+m+":0"+t;
             else
                 if (t > 59)
                 {
@@ -217,7 +221,7 @@ namespace Grupos
                     t = 0;
                 }
                 else
-                    tbtiempo.Text = "0" + m + ":" + t;
+                    tbtiempo.Text = (m > 9 ? "" : "0") + m + ":" + t;
         }
 
         private void window1_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -384,32 +388,32 @@ namespace Grupos
                  // A cancelled drop, or one away from every target, leaves the food where it was.
                  if (!cancelled && puedesoltar)
                     {
-                        if (aux == Im1)
+                        if (_originalElement == Im1)
                         {
                             tbalim1.Text = "";
                         }
                         else
-                            if (aux == Im2)
+                            if (_originalElement == Im2)
                             {
                                 tbalim2.Text = "";
                             }
                             else
-                                if (aux == Im3)
+                                if (_originalElement == Im3)
                                 {
                                     tbalim3.Text = "";
                                 }
                                 else
-                                    if (aux == Im4)
+                                    if (_originalElement == Im4)
                                     {
                                         tbalim4.Text = "";
                                     }
                                     else
-                                        if (aux == Im5)
+                                        if (_originalElement == Im5)
                                         {
                                             tbalim5.Text = "";
                                         }
                                         else
-                                            if (aux == Im6)
+                                            if (_originalElement == Im6)
                                             {
                                                 tbalim6.Text = "";
                                             }
@@ -425,11 +429,12 @@ namespace Grupos
 
         private void Comprueba(bool cancelled)
         {
-            if (group != 0)
+            // A drag cancelled with Esc counts nothing.
+            if (!cancelled && group != 0)
             {
                 colocados++;
             }
-            if (group == groupick)
+            if (!cancelled && group == groupick)
             {
                 correctos++;
                 // A correctly placed food becomes a drop target for its own group, so a later drop
@@ -554,8 +559,8 @@ namespace Grupos
 
         private void Abandonar_Click(object sender, RoutedEventArgs e)
         {
-            Dialog2 d = new Dialog2();
-            d.SIpulsado += new Dialog2.bandera(flag_OK);
+            DialogoConfirmarSalir d = new DialogoConfirmarSalir();
+            d.SIpulsado += new DialogoConfirmarSalir.bandera(flag_OK);
             // Reset before showing so a yes from an earlier dialog does not carry over. ShowDialog
             // blocks, so the check below sees this dialog's answer.
             sipulsado = false;

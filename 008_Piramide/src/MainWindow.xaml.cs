@@ -20,6 +20,7 @@ using System.IO;
 
 using Piramide.dbPiramideDataSetTableAdapters;
 using Logro;
+using selecciondeusuarios;
 using Usuarios;
 
 
@@ -93,6 +94,8 @@ namespace Piramide
         {
 
             InitializeComponent();
+            // Esc cancels a drag: the key goes to the window that holds this control.
+            Loaded += delegate { System.Windows.Window.GetWindow(this).PreviewKeyDown += window1_PreviewKeyDown; };
             
                 datPiramide = dat;
        
@@ -231,7 +234,7 @@ namespace Piramide
             t++;
             if (t <= 9)
             {
-                tbtiempo.Text = "0" + m + ":0" + t.ToString();
+                tbtiempo.Text = (m > 9 ? "" : "0") + m + ":0" + t.ToString();
             }
             else if (t > 59)
             {
@@ -242,7 +245,7 @@ namespace Piramide
 
             else
             {
-                tbtiempo.Text = "0" + m + ":" + t.ToString();
+                tbtiempo.Text = (m > 9 ? "" : "0") + m + ":" + t.ToString();
             }
         }
         //Establecer lienzo
@@ -356,6 +359,8 @@ namespace Piramide
                 banarrastres=0; // Nivel 2
             else if (_startPoint.X > 314 && _startPoint.X < 912 && _startPoint.Y > 362 && _startPoint.Y < 406)
                 banarrastres=0;  // Nivel 1
+            else if (_startPoint.X > 300 && _startPoint.X < 375 && _startPoint.Y > 445 && _startPoint.Y < 525)
+                banarrastres=0;  // Zona 100
             else
                 banarrastres=1;
 
@@ -474,8 +479,9 @@ namespace Piramide
             
 
             // Comprobacion decides from nivel alone, using the value the last DragMoved left in
-            // it.
-            this.Comprobacion();//Comprobamos si ha acertado o no
+            // it. A drag cancelled with Esc counts nothing.
+            if (!cancelled)
+                this.Comprobacion();//Comprobamos si ha acertado o no
 
         }
         #endregion
@@ -671,7 +677,7 @@ namespace Piramide
 
                 // A full score on easy (48) reaches this threshold. Achievement 8 is for easy and
                 // 7 for medium. Hard grants nothing here.
-                if (PUNTOS - pena >= 40)//LOGROS DE TRES ESTRELLAS
+                if (PUNTOS >= 40)//LOGROS DE TRES ESTRELLAS
                 {
                     int esta = 0;
                     
@@ -792,7 +798,7 @@ namespace Piramide
 
         private void abandonar_Click(object sender, RoutedEventArgs e)
         {
-            Dialog2 d = new Dialog2();
+            DialogoConfirmarSalir d = new DialogoConfirmarSalir();
             d.SIpulsado+=flag_OK;
             d.ShowDialog();
             // ShowDialog blocks, so flag has already been set by SIpulsado by the time it is read.
@@ -806,7 +812,7 @@ namespace Piramide
 
         }
         /// <summary>
-        /// Método que es llamado en el acontecimiento SIpulsado de Dialog2
+        /// Método que es llamado en el acontecimiento SIpulsado de DialogoConfirmarSalir
         /// </summary>
         private void flag_OK(int x)
         {

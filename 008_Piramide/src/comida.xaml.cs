@@ -11,7 +11,7 @@ namespace Piramide
     {
         string nombrecomida = "";
         int level;
-        int grupo;
+        long grupo;
         public Comida()
         {
             InitializeComponent();
@@ -37,7 +37,7 @@ namespace Piramide
             set { level = value; }
         }
 
-        public int grupoal
+        public long grupoal
         {
             get { return grupo; }
             set { grupo = value; }
