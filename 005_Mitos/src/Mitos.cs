@@ -7,6 +7,7 @@ using System.Windows.Threading;
 using System.Windows.Media.Animation;
 using Usuarios;
 using Logro;
+using selecciondeusuarios;
 
 
 namespace Mitos{
@@ -309,6 +310,8 @@ namespace Mitos{
             if (c != 0){
                 sblvl.Begin();
             }
+            // t still holds the level-picking step (1); the clock counts from 0.
+            t = 0;
             this.timerpen.Start();
         }
 
@@ -495,8 +498,8 @@ namespace Mitos{
         }
 
         private void abandonar_Click(object sender, RoutedEventArgs e){
-            DialogoAbandonar da = new DialogoAbandonar();
-            da.SIpulsado += new DialogoAbandonar.bandera(flag_OK);
+            DialogoConfirmarSalir da = new DialogoConfirmarSalir();
+            da.SIpulsado += new DialogoConfirmarSalir.bandera(flag_OK);
             // ShowDialog is modal, so flag_OK has already set flag by the time this returns if the
             // dialog raised SIpulsado.
             da.ShowDialog();
