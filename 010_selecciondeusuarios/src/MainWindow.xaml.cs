@@ -59,7 +59,7 @@ namespace selecciondeusuarios
         // generador aleatorio para los bocadillos
         private Random r;
 
-        // bandera de confirmación del diálogo de borrado
+        // bandera de confirmación de los diálogos de borrado y de salida
         public int flag = 0;
 
         /// <summary>
@@ -383,6 +383,8 @@ namespace selecciondeusuarios
                 if (flag == 1 && ListaPJ.SelectedValue != null)
                 {
                     string nombre =ListaPJ.SelectedValue.ToString();
+                    // EncuentraNom may have left only one player loaded.
+                    dat.RellenaTablaporPuntos();
                     dat.QuitaDatos(nombre);
                     Mostrar();
                 }
@@ -403,9 +405,13 @@ namespace selecciondeusuarios
         // función que da entrada a la salida de la aplicación
         private void Sol_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            // The exit dialog is modal, so the main window waits until it closes.
-            DialogoSalir dlgsalir = new DialogoSalir();
+            // The exit dialog is modal, so the main window waits until it closes. SI ends the
+            // program.
+            DialogoConfirmarSalir dlgsalir = new DialogoConfirmarSalir();
+            dlgsalir.SIpulsado += new DialogoConfirmarSalir.bandera(flag_OK);
             dlgsalir.ShowDialog();
+            if (flag == 1)
+                Application.Current.Shutdown();
         }
 
         // función que recoge el texto del teclado y maneja los diferentes textos
@@ -434,6 +440,8 @@ namespace selecciondeusuarios
                         }
                         else
                         {
+                            // EncuentraNom may have left only one player loaded.
+                            dat.RellenaTablaporPuntos();
                             int k = dat.BuscaNom(texto);
                             // A result of 0 from BuscaNom means the name is free. Any other value
                             // keeps the wizard on the name step.
@@ -632,7 +640,7 @@ namespace selecciondeusuarios
             dat.EncuentraNom(Mipj.Nombre);
 
             music.hazefecto("tada.wav");
-            // The handler added here is removed when the game screen collapses. The screen is only
+            // The handler added here is removed when the game screen hides. The screen is only
             // made visible once the menu fade has finished.
             sbOcultaMenu.Completed += sbOcultarMenu_completed;
             sbOcultaMenu.Begin();
@@ -649,7 +657,8 @@ namespace selecciondeusuarios
         // Este procedimiento se lanza cuando hay un cambio en la propiedad visibilidad
         private void pantallaJuego_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            if (pantallaJuego.Visibility == System.Windows.Visibility.Collapsed)
+            // The game screen hides itself with Hidden, so any state but Visible is the return.
+            if (pantallaJuego.Visibility != System.Windows.Visibility.Visible)
             {
                 // A new delegate over the same method and target matches the one added in
                 // btjugar_click, so this removes it.
@@ -846,6 +855,7 @@ namespace selecciondeusuarios
         private void sbd_Completed(object sender, EventArgs e)
         {
             imcpanel = null;
+            PanelsControl.Content = null;
         }
 
         // botón de PanelEstadísticas
@@ -869,6 +879,7 @@ namespace selecciondeusuarios
         private void sbd_Completed2(object sender, EventArgs e)
         {
             estadisticaspanel = null;
+            PanelsControl.Content = null;
         }
 
         // botón de los logros.
@@ -891,6 +902,7 @@ namespace selecciondeusuarios
         private void sblog_Completed(object sender, EventArgs e)
         {
             ventanaLogros = null;
+            PanelsControl.Content = null;
             // This restores the trophy's opacity, which sacalogros+ lowered to 0.5 when the
             // achievements panel was opened.
             Storyboard s = (Storyboard)FindResource("quitalogros+");
@@ -900,6 +912,8 @@ namespace selecciondeusuarios
         // lanza el parque de diversiones....
         private void RestUsers()
         {
+            // The park lists from the fourth player on, so all players are loaded again first.
+            dat.RellenaTablaporPuntos();
             List<string> x = dat.ListaLastUsers();
             park3d.Nombres(x);
             // The same list is cleared and then replaced with the avatar list before being passed
