@@ -32,7 +32,7 @@ namespace Pantallajuegos
         DispatcherTimer timer = null;
         int tiempotimer = 0;
         string nombre;
-        cocina.MenuCocina Kitchen;
+        cocina.MainWindow Kitchen;
 
         Usuarios.Datos dat = new Usuarios.Datos();
 
@@ -64,9 +64,9 @@ namespace Pantallajuegos
             timer.Interval = TimeSpan.FromSeconds(10);
             timer.Tick += new EventHandler(timer1_Tick);
                      
-            Kitchen = new MenuCocina();
+            Kitchen = new cocina.MainWindow();
             // Choosing a game in the kitchen menu arrives here through OKpulsado.
-            Kitchen.OKpulsado += new MenuCocina.numjuego(controlaquejuego);
+            Kitchen.OKpulsado += new cocina.MainWindow.numjuego(controlaquejuego);
             MasterPanel.Content = Kitchen;
             // The child is sized from MasterPanel's Height and Width properties, not from its
             // rendered size. The same pattern is used for every game placed in the panel.
@@ -262,6 +262,28 @@ namespace Pantallajuegos
             Visibility = Visibility.Hidden;
         }
 
+        // El reloj se mueve por la pantalla arrastrándolo con el ratón.
+        Point agarre;
+        private void Reloj_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            agarre = e.GetPosition(Reloj);
+            Reloj.CaptureMouse();
+        }
+
+        private void Reloj_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (Reloj.IsMouseCaptured)
+            {
+                Point p = e.GetPosition(LayoutRoot2);
+                Reloj.Margin = new Thickness(p.X - agarre.X, p.Y - agarre.Y, 0, 0);
+            }
+        }
+
+        private void Reloj_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            Reloj.ReleaseMouseCapture();
+        }
+
 
 
         public void rellenadatos(string nom)
@@ -321,7 +343,7 @@ namespace Pantallajuegos
 
                 case 2:
                     juego = "Equivalencias";
-                    Equivalencias.UserControl1 equiv = new UserControl1(dat);
+                    Equivalencias.UserControl1 equiv = new Equivalencias.UserControl1(dat);
                     equiv.GameOver += new Equivalencias.UserControl1.salirjuego(Salir_juego);
                     MasterPanel.Content = equiv;
                     equiv.Height = MasterPanel.Height;
@@ -459,7 +481,7 @@ namespace Pantallajuegos
             // The panel is hidden before the kitchen is put back. Nothing in this method restores
             // its opacity, so showing the menu again depends on the alacocina storyboard.
             MasterPanel.Opacity = 0;
-            // The same MenuCocina instance built in the constructor is reused, so its OKpulsado
+            // The same kitchen instance built in the constructor is reused, so its OKpulsado
             // subscription stays in place and is never added twice.
             MasterPanel.Content = Kitchen;
 
