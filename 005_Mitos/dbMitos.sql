@@ -47,7 +47,7 @@ INSERT INTO TablaQMemory VALUES (11, 2, 'Las zanahorias hacen ver en la oscurida
  'Es un mito. Las zanahorias tienen betacaroteno, que el cuerpo convierte en vitamina A, y esa vitamina ayuda a cuidar los ojos. Pero no hacen ver en la oscuridad.');
 INSERT INTO TablaQMemory VALUES (12, 2, 'Un zumo de brik es lo mismo que comerse la fruta. ¿Verdad o mito?',
  'Mito, la fruta entera tiene más fibra y no lleva azúcar añadido.', 'Verdad, es exactamente igual.', 'Mito, el zumo de brik es más sano.', 'a',
- 'Es un mito. Muchos zumos de brik llevan azúcar añadido y casi no tienen fibra. Lo mejor es comer la fruta entera.');
+ 'Es un mito. Un zumo de brik casi no tiene fibra. En España, lo que se vende como zumo no puede llevar azúcar añadido, pero los néctares y las bebidas de zumo sí pueden llevarlo. Lo mejor es comer la fruta entera.');
 INSERT INTO TablaQMemory VALUES (13, 2, 'El pan engorda, así que es mejor no comerlo. ¿Verdad o mito?',
  'Verdad, hay que quitarlo siempre.', 'Verdad, pero solo engorda la miga.', 'Mito, el pan da energía y forma parte de una dieta sana.', 'c',
  'Es un mito. El pan es un cereal que da energía. Lo que cuenta es cuánto comemos en total y lo que le ponemos encima. El pan integral además tiene más fibra.');

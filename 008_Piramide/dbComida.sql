@@ -20,8 +20,8 @@ CREATE TABLE TablaAlimentos (
 INSERT INTO TablaAlimentos VALUES (1, 'Leche', 1, 3, 200, 250, 1, 'Leche y derivados', 'Proteínas, calcio y vitaminas A y D');
 INSERT INTO TablaAlimentos VALUES (2, 'Yogur', 1, 3, 125, 250, 1, 'Leche y derivados', 'Proteínas, calcio y fermentos lácticos');
 INSERT INTO TablaAlimentos VALUES (3, 'Queso fresco', 1, 3, 80, 125, 1, 'Leche y derivados', 'Proteínas y calcio');
-INSERT INTO TablaAlimentos VALUES (4, 'Pollo', 1, 5, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad y vitaminas del grupo B');
-INSERT INTO TablaAlimentos VALUES (5, 'Huevo', 1, 5, 60, 120, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, hierro y vitaminas');
+INSERT INTO TablaAlimentos VALUES (4, 'Pollo', 1, 4, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad y vitaminas del grupo B');
+INSERT INTO TablaAlimentos VALUES (5, 'Huevo', 1, 4, 60, 120, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, hierro y vitaminas');
 INSERT INTO TablaAlimentos VALUES (6, 'Merluza', 1, 4, 125, 150, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, fósforo y yodo');
 INSERT INTO TablaAlimentos VALUES (7, 'Patata', 1, 1, 150, 200, 3, 'Patatas, legumbres y frutos secos', 'Glúcidos (almidón), potasio y vitamina C');
 INSERT INTO TablaAlimentos VALUES (8, 'Lentejas', 1, 4, 60, 80, 3, 'Patatas, legumbres y frutos secos', 'Glúcidos, proteínas vegetales, fibra y hierro');
@@ -33,16 +33,16 @@ INSERT INTO TablaAlimentos VALUES (13, 'Plátano', 1, 2, 120, 150, 5, 'Frutas', 
 INSERT INTO TablaAlimentos VALUES (14, 'Pan', 1, 1, 40, 60, 6, 'Pan, cereales, pasta y azúcar', 'Glúcidos (almidón), fibra y vitaminas del grupo B');
 INSERT INTO TablaAlimentos VALUES (15, 'Arroz', 1, 1, 60, 80, 6, 'Pan, cereales, pasta y azúcar', 'Glúcidos (almidón)');
 INSERT INTO TablaAlimentos VALUES (16, 'Galletas', 1, 6, 30, 40, 6, 'Pan, cereales, pasta y azúcar', 'Azúcares, almidón y grasas');
-INSERT INTO TablaAlimentos VALUES (17, 'Aceite de oliva', 1, 3, 10, 15, 7, 'Grasas, aceite y mantequilla', 'Grasas saludables (monoinsaturadas) y vitamina E');
+INSERT INTO TablaAlimentos VALUES (17, 'Aceite de oliva', 1, 2, 10, 15, 7, 'Grasas, aceite y mantequilla', 'Grasas saludables (monoinsaturadas) y vitamina E');
 INSERT INTO TablaAlimentos VALUES (18, 'Mantequilla', 1, 6, 10, 15, 7, 'Grasas, aceite y mantequilla', 'Grasas saturadas y vitamina A');
 
 -- Nivel medio
 INSERT INTO TablaAlimentos VALUES (19, 'Queso curado', 2, 3, 40, 60, 1, 'Leche y derivados', 'Proteínas, calcio y grasas');
 INSERT INTO TablaAlimentos VALUES (20, 'Kéfir', 2, 3, 200, 250, 1, 'Leche y derivados', 'Proteínas, calcio y fermentos lácticos');
-INSERT INTO TablaAlimentos VALUES (21, 'Ternera', 2, 5, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, hierro y vitamina B12');
-INSERT INTO TablaAlimentos VALUES (22, 'Conejo', 2, 5, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad y poca grasa');
+INSERT INTO TablaAlimentos VALUES (21, 'Ternera', 2, 4, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, hierro y vitamina B12');
+INSERT INTO TablaAlimentos VALUES (22, 'Conejo', 2, 4, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad y poca grasa');
 INSERT INTO TablaAlimentos VALUES (23, 'Sardinas', 2, 4, 125, 150, 2, 'Carnes, pescados y huevos', 'Proteínas, omega-3, calcio y vitamina D');
-INSERT INTO TablaAlimentos VALUES (24, 'Chorizo', 2, 6, 30, 50, 2, 'Carnes, pescados y huevos', 'Proteínas, grasas saturadas y sal');
+INSERT INTO TablaAlimentos VALUES (24, 'Chorizo', 2, 5, 30, 50, 2, 'Carnes, pescados y huevos', 'Proteínas, grasas saturadas y sal');
 INSERT INTO TablaAlimentos VALUES (25, 'Garbanzos', 2, 4, 60, 80, 3, 'Patatas, legumbres y frutos secos', 'Glúcidos, proteínas vegetales y fibra');
 INSERT INTO TablaAlimentos VALUES (26, 'Almendras', 2, 4, 20, 30, 3, 'Patatas, legumbres y frutos secos', 'Grasas saludables, proteínas, calcio y vitamina E');
 INSERT INTO TablaAlimentos VALUES (27, 'Alubias', 2, 4, 60, 80, 3, 'Patatas, legumbres y frutos secos', 'Glúcidos, proteínas vegetales, fibra y hierro');
@@ -59,10 +59,10 @@ INSERT INTO TablaAlimentos VALUES (36, 'Margarina', 2, 6, 10, 15, 7, 'Grasas, ac
 -- Nivel difícil
 INSERT INTO TablaAlimentos VALUES (37, 'Cuajada', 3, 3, 125, 250, 1, 'Leche y derivados', 'Proteínas y calcio');
 INSERT INTO TablaAlimentos VALUES (38, 'Requesón', 3, 3, 80, 125, 1, 'Leche y derivados', 'Proteínas y calcio');
-INSERT INTO TablaAlimentos VALUES (39, 'Pavo', 3, 5, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad y poca grasa');
-INSERT INTO TablaAlimentos VALUES (40, 'Lomo de cerdo', 3, 5, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, hierro y vitamina B1');
+INSERT INTO TablaAlimentos VALUES (39, 'Pavo', 3, 4, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad y poca grasa');
+INSERT INTO TablaAlimentos VALUES (40, 'Lomo de cerdo', 3, 4, 100, 125, 2, 'Carnes, pescados y huevos', 'Proteínas de alta calidad, hierro y vitamina B1');
 INSERT INTO TablaAlimentos VALUES (41, 'Atún', 3, 4, 125, 150, 2, 'Carnes, pescados y huevos', 'Proteínas, omega-3 y vitamina D');
-INSERT INTO TablaAlimentos VALUES (42, 'Salchichón', 3, 6, 30, 50, 2, 'Carnes, pescados y huevos', 'Proteínas, grasas saturadas y sal');
+INSERT INTO TablaAlimentos VALUES (42, 'Salchichón', 3, 5, 30, 50, 2, 'Carnes, pescados y huevos', 'Proteínas, grasas saturadas y sal');
 INSERT INTO TablaAlimentos VALUES (43, 'Avellanas', 3, 4, 20, 30, 3, 'Patatas, legumbres y frutos secos', 'Grasas saludables, vitamina E y fibra');
 INSERT INTO TablaAlimentos VALUES (44, 'Pistachos', 3, 4, 20, 30, 3, 'Patatas, legumbres y frutos secos', 'Grasas saludables, proteínas y fibra');
 INSERT INTO TablaAlimentos VALUES (45, 'Alcachofa', 3, 2, 150, 200, 4, 'Verduras y hortalizas', 'Fibra y potasio');
@@ -74,4 +74,4 @@ INSERT INTO TablaAlimentos VALUES (50, 'Copos de avena', 3, 1, 30, 40, 6, 'Pan, 
 INSERT INTO TablaAlimentos VALUES (51, 'Pan integral', 3, 1, 40, 60, 6, 'Pan, cereales, pasta y azúcar', 'Glúcidos, mucha fibra y vitaminas del grupo B');
 INSERT INTO TablaAlimentos VALUES (52, 'Miel', 3, 6, 10, 20, 6, 'Pan, cereales, pasta y azúcar', 'Azúcares');
 INSERT INTO TablaAlimentos VALUES (53, 'Nata', 3, 6, 15, 30, 7, 'Grasas, aceite y mantequilla', 'Grasas saturadas y vitamina A');
-INSERT INTO TablaAlimentos VALUES (54, 'Tocino', 3, 6, 10, 20, 7, 'Grasas, aceite y mantequilla', 'Grasas saturadas');
+INSERT INTO TablaAlimentos VALUES (54, 'Tocino', 3, 5, 10, 20, 7, 'Grasas, aceite y mantequilla', 'Grasas saturadas');

@@ -1,3 +1,4 @@
+using System.Linq;
 using Grupos;
 using Piramide;
 using Xunit;
@@ -46,6 +47,25 @@ namespace Tests
                 Assert.InRange(fila.PiramideLVL, 1, 6);
                 Assert.False(string.IsNullOrEmpty(fila.Alimento));
             });
+        }
+
+        // The game screen's explanation gives the pyramid from the base up: cereals; fruit,
+        // vegetables and olive oil; dairy; fish, lean meat, eggs, legumes and nuts; fatty meat and
+        // cold cuts; sweets. A drop is right only on the food's PiramideLVL.
+        [Theory]
+        [InlineData("Pan", 1)]
+        [InlineData("Aceite de oliva", 2)]
+        [InlineData("Leche", 3)]
+        [InlineData("Pollo", 4)]
+        [InlineData("Huevo", 4)]
+        [InlineData("Chorizo", 5)]
+        [InlineData("Mantequilla", 6)]
+        public void PiramideFoodsStandOnTheLevelTheExplanationGives(string alimento, long nivel)
+        {
+            dbPiramideDataSet ds = new dbPiramideDataSet();
+            new Piramide.dbPiramideDataSetTableAdapters.TablaAlimentosTableAdapter().FillBy3(ds.TablaAlimentos);
+
+            Assert.Equal(nivel, ds.TablaAlimentos.Single(f => f.Alimento == alimento).PiramideLVL);
         }
     }
 }

@@ -168,6 +168,7 @@ namespace Grupos
             MyCanvas = new Canvas();
             this.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(MyCanvas_PreviewMouseLeftButtonDown);
             this.PreviewMouseMove += new MouseEventHandler(MyCanvas_PreviewMouseMove);
+            this.PreviewMouseLeftButtonUp += new MouseButtonEventHandler(MyCanvas_PreviewMouseLeftButtonUp);
 
             Im1 = new Comida();
             Im2 = new Comida();
@@ -340,8 +341,9 @@ namespace Grupos
             // DragMoved runs right after this in the same move event and calls color before the
             // adorner first renders. OnRender needs renderBrush, which starts null.
             layer.Add(_overlayElement);
-            // The adorner may sit under the pointer on release, so its mouse-up ends the drag too.
-            _overlayElement.MouseLeftButtonUp += new MouseButtonEventHandler(MyCanvas_PreviewMouseLeftButtonUp);
+            // The copy lies in the window's adorner layer and must not hide the sector under the
+            // pointer: the release is taken by this control, whatever the screen's scale.
+            _overlayElement.IsHitTestVisible = false;
         }
 
         private void DragMoved(object sender, MouseEventArgs e)
