@@ -184,7 +184,7 @@ namespace Tests
             Assert.Equal(new[] { "niña.png", "abuela.png" }, d.ListaLastAvatars());
         }
 
-        // The weight chart: one player's weights, in the order they were saved.
+        // The weight chart: one player's last ten weights, in the order they were saved.
         [Fact]
         public void HistoricoDePeso()
         {
@@ -194,6 +194,9 @@ namespace Tests
             d.Añadepeso(50, "Bea");
             d.Añadepeso(31, "Ana");
             Assert.Equal(new long[] { 30, 32, 31 }, Mostrar(new Datos()).DamePesoHistorico("Ana"));
+            for (int p = 41; p <= 49; p++)
+                d.Añadepeso(p, "Ana");
+            Assert.Equal(new long[] { 31, 41, 42, 43, 44, 45, 46, 47, 48, 49 }, Mostrar(new Datos()).DamePesoHistorico("Ana"));
         }
     }
 }

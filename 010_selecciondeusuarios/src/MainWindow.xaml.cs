@@ -258,9 +258,10 @@ namespace selecciondeusuarios
             dat.RellenaTablaLogros();
             dat.RellenaTablaDatos();
             dat.RellenaHistorico();
-            // index is reset before the loop so that the balloon rotation matches the number of
-            // profiles currently loaded.
+            // index and auxiliartime are reset before the loop so that the balloon rotation
+            // matches the number of profiles currently loaded.
             index = 0;
+            auxiliartime = 0;
             P1.refrescar();
             P2.refrescar();
             P3.refrescar();
@@ -496,11 +497,11 @@ namespace selecciondeusuarios
                     tbtip.Text = "Utilice el teclado para introducir datos";
                     if (Rbhombre.checkeado == 1)
                     {
-                        sex = "Mujer";
+                        sex = "Hombre";
                     }
                     else if (Rbmujer.checkeado == 1)
                     {
-                        sex = "Hombre";
+                        sex = "Mujer";
                     }
 
                     if (sex != "x")
@@ -673,6 +674,7 @@ namespace selecciondeusuarios
 
                 // Actualizamos el aspecto del player
                 Mostrar();
+                obtenerdatosplayer();
             }
             else if (pantallaJuego.Visibility == System.Windows.Visibility.Visible)
             {
@@ -885,6 +887,8 @@ namespace selecciondeusuarios
         // botón de los logros.
         private void Copa_MouseDown(object sender, MouseButtonEventArgs e)
         {
+            // The achievements room reads the first loaded player: load the one on the card.
+            dat.EncuentraNom(Mipj.Nombre);
             ventanaLogros = new VentanaLogros(dat);
             ventanaLogros.adeu += new VentanaLogros.abandonar(cerrandoVentanaLogros);
             PanelsControl.Content = ventanaLogros;

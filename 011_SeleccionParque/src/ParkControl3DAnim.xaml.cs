@@ -75,7 +75,6 @@ namespace SeleccionParque
             // Slots start hidden; hidden elements take no mouse input, so a slot can only be
             // tapped once Avatares has shown it with a picture.
             c7.Visibility = c1.Visibility = c2.Visibility = c3.Visibility = c4.Visibility = c5.Visibility = c6.Visibility = vis;
-            parque.more.IsEnabled = true;
 
 
 

@@ -345,9 +345,9 @@ namespace Usuarios
             foreach(System.Data.DataRow t in tablas)
             {
                 baseDataDataSet.TablaHistoricoDatosRow q = (baseDataDataSet.TablaHistoricoDatosRow)t;
-                // Only the first ten matching weights are kept, in Select order. The counter keeps
-                // running past ten but adds nothing more.
-                if (k < 10)
+                // Only the last ten matching weights are kept, oldest first: Select returns them in
+                // ID order, the order they were saved.
+                if (k >= tablas.Length - 10)
                 {
                     pesos.Add(q.Peso);
                 }
