@@ -33,7 +33,7 @@ namespace Tests
             var dsps = Llenar();
             foreach (dbPlatosSaludablesDataSet.RecetasRow r in dsps.Recetas)
             {
-                // fase() packs the non-null ingredients but takes cantidadN/cargaN by slot, so no gaps.
+                // The shipped recipes fill their ingredient columns from the first, with no gaps.
                 int n = 0;
                 while (n < 10 && !r.IsNull("ingrediente" + (n + 1)))
                     n++;

@@ -235,7 +235,8 @@ namespace Grupos
         {
             if (_isDown)
             {
-                DragFinished(false);
+                // A release with no move dragged nothing, so it counts as cancelled.
+                DragFinished(!_isDragging);
                 e.Handled = true;
             }
         }
@@ -378,13 +379,13 @@ namespace Grupos
 
         private void DragFinished(bool cancelled)
         {
-            // These offsets are in MyCanvas units, the same units the stored Canvas.Left and Top
-            // use. The offsets set while moving are in Panel units, and the two differ whenever
-            // the Viewbox scales the 800x600 grid.
-            _overlayElement.LeftOffset = CurrentPosition.X - _startPoint.X;
-            _overlayElement.TopOffset = CurrentPosition.Y - _startPoint.Y;
             if (_isDragging)
             {
+                // These offsets are in MyCanvas units, the same units the stored Canvas.Left and
+                // Top use. The offsets set while moving are in Panel units, and the two differ
+                // whenever the Viewbox scales the 800x600 grid.
+                _overlayElement.LeftOffset = CurrentPosition.X - _startPoint.X;
+                _overlayElement.TopOffset = CurrentPosition.Y - _startPoint.Y;
                 // Remove the Dragging Adorner from the Adorner Layer.
                 AdornerLayer.GetAdornerLayer(_overlayElement.AdornedElement).Remove(_overlayElement);
                  // A cancelled drop, or one away from every target, leaves the food where it was.
@@ -570,7 +571,9 @@ namespace Grupos
             if (sipulsado)
             {
                 // Quitting reports -25 points and time -1, and returning to the kitchen reports 0
-                // and -1. Finishing reports the net points and the total seconds.
+                // and -1. Finishing reports the net points and the total seconds. The clock only
+                // exists once a level is picked.
+                if (timerpena != null) timerpena.Stop();
                 if (g != null)
                     g(-25, -1, lvl);
             }
@@ -579,6 +582,7 @@ namespace Grupos
 
         private void Volvercocina_Click(object sender, RoutedEventArgs e)
         {
+            if (timerpena != null) timerpena.Stop();
             if (g != null)
                 g(0, -1, lvl);
         }

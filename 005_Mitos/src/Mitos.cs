@@ -89,7 +89,7 @@ namespace Mitos{
             penalizacion++;
             t ++;
             if (t <= 9){
-                tbtiempo.Text = "0" + m + ":0" + t.ToString();
+                tbtiempo.Text = (m < 10 ? "0" : "") + m + ":0" + t.ToString();
             }else if (t > 59){
                 m++;
                 if (m < 10){
@@ -267,6 +267,8 @@ namespace Mitos{
                 lvl = 1;
                 sblvl.Begin();
             }else if (t == 1){
+                // The level clicked last starts, even if another one was picked first.
+                lvl = 1;
                 empiezaelnivel(lvl);
             }
         }
@@ -278,6 +280,7 @@ namespace Mitos{
                 lvl = 3;
                 sblvl.Begin();
             }else if (t == 1){
+                lvl = 3;
                 empiezaelnivel(lvl);
             }
 
@@ -290,6 +293,7 @@ namespace Mitos{
                 lvl = 2;
                 sblvl.Begin();
             }else if (t == 1){
+                lvl = 2;
                 empiezaelnivel(lvl);
             }
         }
@@ -491,6 +495,7 @@ namespace Mitos{
 
         private void botonsalidaem_Click(object sender, RoutedEventArgs e) {
 
+            this.timerpen.Stop();
             if (GameOver != null) {
                 // Leaving before playing reports 0 points with -1 as the time.
                 GameOver((int)0, (int)-1, (long)lvl);
@@ -505,6 +510,7 @@ namespace Mitos{
             da.ShowDialog();
 
             if (flag == 1){
+                this.timerpen.Stop();
                 if (GameOver != null){
                     // Abandoning reports a fixed -25 points and -1 as the time.
                     GameOver((int)-25, (int)-1, (long)lvl);

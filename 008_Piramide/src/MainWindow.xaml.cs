@@ -301,7 +301,8 @@ namespace Piramide
         {
             if (_isDown)
             {
-                DragFinished(false);
+                // A release with no move dragged nothing, so it counts as cancelled.
+                DragFinished(!_isDragging);
                 e.Handled = true;
             }
         }
@@ -451,15 +452,15 @@ namespace Piramide
         //DragFinished Método para detectar la cantidad de aciertos que hay sobre la pirámide
         private void DragFinished(bool cancelled)
         {
-            // Colocamos el alimento en su sitio segun por donde ha pasado
-            _overlayElement.LeftOffset = CurrentPosition.X - _startPoint.X;
-            _overlayElement.TopOffset = CurrentPosition.Y - _startPoint.Y;
             Mouse.Capture(null);
 
 
 
             if (_isDragging)
             {
+                // Colocamos el alimento en su sitio segun por donde ha pasado
+                _overlayElement.LeftOffset = CurrentPosition.X - _startPoint.X;
+                _overlayElement.TopOffset = CurrentPosition.Y - _startPoint.Y;
                 // remove the adorner
                 AdornerLayer.GetAdornerLayer(_overlayElement.AdornedElement).Remove(this._overlayElement);
 
@@ -479,7 +480,7 @@ namespace Piramide
             
 
             // Comprobacion decides from nivel alone, using the value the last DragMoved left in
-            // it. A drag cancelled with Esc counts nothing.
+            // it. A drag cancelled with Esc, or a release with no move, counts nothing.
             if (!cancelled)
                 this.Comprobacion();//Comprobamos si ha acertado o no
 
@@ -788,7 +789,9 @@ namespace Piramide
         {
            
 
-            // Leaving through this button reports 0 points and -1 as the time.
+            // Leaving through this button reports 0 points and -1 as the time. The clock does not
+            // exist before a level starts.
+            if (timerpen != null) timerpen.Stop();
             if (GameOver!=null)
                 GameOver(0, -1,lvl);
       
@@ -806,6 +809,7 @@ namespace Piramide
             if (flag == 1 && GameOver != null)
             {
                 
+                    timerpen.Stop();
                     GameOver(-25, -1, lvl);//Salida en Negativo
             }
                 

@@ -34,6 +34,10 @@ namespace PlatoSaludables
         /// </summary>
         private int num_al;
         private long[] idsalimusados;
+        /// <summary>
+        /// Amount and grams per load of each id in idsalimusados, read from that id's own column.
+        /// </summary>
+        private long[] cantalimusados, cargalimusados;
         private Random rand1;
         private Storyboard storyb, sb,rel;
 
@@ -431,53 +435,73 @@ namespace PlatoSaludables
             // Size equals the count of non-null ingredient columns, so it holds between 0 and 10
             // ids in column order.
             idsalimusados = new long[total_ing]; //Almacena los id_alimentos de los alimentos empleados en la receta.
+            cantalimusados = new long[total_ing];
+            cargalimusados = new long[total_ing];
             
             int aux = 0;
             if (!rece_fila.Isingrediente1Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente1;
+                cantalimusados[aux] = rece_fila.cantidad1;
+                cargalimusados[aux] = rece_fila.carga1;
                 aux++;
             }
 
             if (!rece_fila.Isingrediente2Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente2;
+                cantalimusados[aux] = rece_fila.cantidad2;
+                cargalimusados[aux] = rece_fila.carga2;
                 aux++;
             }
 
             if (!rece_fila.Isingrediente3Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente3;
+                cantalimusados[aux] = rece_fila.cantidad3;
+                cargalimusados[aux] = rece_fila.carga3;
                 aux++;
             }
             if (!rece_fila.Isingrediente4Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente4;
+                cantalimusados[aux] = rece_fila.cantidad4;
+                cargalimusados[aux] = rece_fila.carga4;
                 aux++;
             }
             if (!rece_fila.Isingrediente5Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente5;
+                cantalimusados[aux] = rece_fila.cantidad5;
+                cargalimusados[aux] = rece_fila.carga5;
                 aux++;
             }
             if (!rece_fila.Isingrediente6Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente6;
+                cantalimusados[aux] = rece_fila.cantidad6;
+                cargalimusados[aux] = rece_fila.carga6;
                 aux++;
             }
             if (!rece_fila.Isingrediente7Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente7;
+                cantalimusados[aux] = rece_fila.cantidad7;
+                cargalimusados[aux] = rece_fila.carga7;
                 aux++;
             }
             if (!rece_fila.Isingrediente8Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente8;
+                cantalimusados[aux] = rece_fila.cantidad8;
+                cargalimusados[aux] = rece_fila.carga8;
                 aux++;
             }
             if (!rece_fila.Isingrediente9Null())
             {
                 idsalimusados[aux] = rece_fila.ingrediente9;
+                cantalimusados[aux] = rece_fila.cantidad9;
+                cargalimusados[aux] = rece_fila.carga9;
                 aux++;
             }
             if (!rece_fila.Isingrediente10Null())
@@ -485,6 +509,8 @@ namespace PlatoSaludables
                 // The last column needs no increment; aux equals total_ing − 1 or less at this
                 // point.
                 idsalimusados[aux] = rece_fila.ingrediente10;
+                cantalimusados[aux] = rece_fila.cantidad10;
+                cargalimusados[aux] = rece_fila.carga10;
             }
 
             // Hides all ten options and used-ingredient rows so that only the slots filled in the
@@ -510,13 +536,12 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux5[0]; //Convierte la opción seleccionada en una fila de tipo AlimentosRow
                     nom_op5.Text = alim_fila.nombre_alimento;
                     setimage(imag_op5, alim_fila.nombre_alimento);
-                    // Slot 0 always takes carga1 and cantidad1, whichever ingredient column
-                    // supplied idsalimusados[0]. This pairs ids with their own amounts only if the
-                    // non-null ingredients fill columns 1..total_ing with no gaps.
-                    gr_op5.Text = rece_fila.carga1.ToString() + " grs.";
+                    // Each slot takes the amount and load packed with its id, so a gap in the
+                    // ingredient columns moves them along with the id.
+                    gr_op5.Text = cargalimusados[i].ToString() + " grs.";
                     ing1 = alim_fila.nombre_alimento.ToString(); //Guarda el nombre_alimento de la fila
-                    canti1 = rece_fila.cantidad1;
-                    carg1 = rece_fila.carga1;
+                    canti1 = cantalimusados[i];
+                    carg1 = cargalimusados[i];
                     iding1 = idsalimusados[i]; //Manda a guardar el id del alimento que se requiere para esta receta.
 
                     ingrediente11.Visibility = System.Windows.Visibility.Visible;
@@ -538,10 +563,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux6[0];
                     nom_op6.Text = alim_fila.nombre_alimento;
                     setimage(imag_op6, alim_fila.nombre_alimento);
-                    gr_op6.Text = rece_fila.carga2.ToString() + " grs.";
+                    gr_op6.Text = cargalimusados[i].ToString() + " grs.";
                     ing2 = alim_fila.nombre_alimento.ToString();
-                    canti2 = rece_fila.cantidad2;
-                    carg2 = rece_fila.carga2;
+                    canti2 = cantalimusados[i];
+                    carg2 = cargalimusados[i];
                     iding2 = idsalimusados[i];
 
                     ingrediente12.Visibility = System.Windows.Visibility.Visible;
@@ -561,10 +586,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux4[0];
                     nom_op4.Text = alim_fila.nombre_alimento;
                     setimage(imag_op4, alim_fila.nombre_alimento);
-                    gr_op4.Text = rece_fila.carga3.ToString() + " grs.";
+                    gr_op4.Text = cargalimusados[i].ToString() + " grs.";
                     ing3 = alim_fila.nombre_alimento.ToString();
-                    canti3 = rece_fila.cantidad3;
-                    carg3 = rece_fila.carga3;
+                    canti3 = cantalimusados[i];
+                    carg3 = cargalimusados[i];
                     iding3 = idsalimusados[i];
 
                     ingrediente13.Visibility = System.Windows.Visibility.Visible;
@@ -587,10 +612,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux3[0];
                     nom_op3.Text = alim_fila.nombre_alimento;
                     setimage(imag_op3, alim_fila.nombre_alimento);
-                    gr_op3.Text = rece_fila.carga4.ToString() + " grs.";
+                    gr_op3.Text = cargalimusados[i].ToString() + " grs.";
                     ing4 = alim_fila.nombre_alimento.ToString();
-                    canti4 = rece_fila.cantidad4;
-                    carg4 = rece_fila.carga4;
+                    canti4 = cantalimusados[i];
+                    carg4 = cargalimusados[i];
                     iding4 = idsalimusados[i];
 
                     ingrediente14.Visibility = System.Windows.Visibility.Visible;
@@ -610,10 +635,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux7[0];
                     nom_op7.Text = alim_fila.nombre_alimento;
                     setimage(imag_op7, alim_fila.nombre_alimento);
-                    gr_op7.Text = rece_fila.carga5.ToString() + " grs.";
+                    gr_op7.Text = cargalimusados[i].ToString() + " grs.";
                     ing5 = alim_fila.nombre_alimento.ToString();
-                    canti5 = rece_fila.cantidad5;
-                    carg5 = rece_fila.carga5;
+                    canti5 = cantalimusados[i];
+                    carg5 = cargalimusados[i];
                     iding5 = idsalimusados[i];
 
                     ingrediente15.Visibility = System.Windows.Visibility.Visible;
@@ -633,10 +658,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux8[0];
                     nom_op8.Text = alim_fila.nombre_alimento;
                     setimage(imag_op8, alim_fila.nombre_alimento);
-                    gr_op8.Text = rece_fila.carga6.ToString() + " grs.";
+                    gr_op8.Text = cargalimusados[i].ToString() + " grs.";
                     ing6 = alim_fila.nombre_alimento.ToString();
-                    canti6 = rece_fila.cantidad6;
-                    carg6 = rece_fila.carga6;
+                    canti6 = cantalimusados[i];
+                    carg6 = cargalimusados[i];
                     iding6 = idsalimusados[i];
 
                     ingrediente16.Visibility = System.Windows.Visibility.Visible;
@@ -657,10 +682,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux2[0];
                     nom_op2.Text = alim_fila.nombre_alimento;
                     setimage(imag_op2, alim_fila.nombre_alimento);
-                    gr_op2.Text = rece_fila.carga7.ToString() + " grs.";
+                    gr_op2.Text = cargalimusados[i].ToString() + " grs.";
                     ing7 = alim_fila.nombre_alimento.ToString();
-                    canti7 = rece_fila.cantidad7;
-                    carg7 = rece_fila.carga7;
+                    canti7 = cantalimusados[i];
+                    carg7 = cargalimusados[i];
                     iding7 = idsalimusados[i];
 
                     ingrediente17.Visibility = System.Windows.Visibility.Visible;
@@ -680,10 +705,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux9[0];
                     nom_op9.Text = alim_fila.nombre_alimento;
                     setimage(imag_op9, alim_fila.nombre_alimento);
-                    gr_op9.Text = rece_fila.carga8.ToString() + " grs.";
+                    gr_op9.Text = cargalimusados[i].ToString() + " grs.";
                     ing8 = alim_fila.nombre_alimento.ToString();
-                    canti8 = rece_fila.cantidad8;
-                    carg8 = rece_fila.carga8;
+                    canti8 = cantalimusados[i];
+                    carg8 = cargalimusados[i];
                     iding8 = idsalimusados[i];
 
                     ingrediente18.Visibility = System.Windows.Visibility.Visible;
@@ -703,10 +728,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux910[0];
                     nom_op10.Text = alim_fila.nombre_alimento;
                     setimage(imag_op10, alim_fila.nombre_alimento);
-                    gr_op10.Text = rece_fila.carga9.ToString() + " grs.";
+                    gr_op10.Text = cargalimusados[i].ToString() + " grs.";
                     ing9 = alim_fila.nombre_alimento.ToString();
-                    canti9 = rece_fila.cantidad9;
-                    carg9 = rece_fila.carga9;
+                    canti9 = cantalimusados[i];
+                    carg9 = cargalimusados[i];
                     iding9 = idsalimusados[i];
 
                     ingrediente19.Visibility = System.Windows.Visibility.Visible;
@@ -727,10 +752,10 @@ namespace PlatoSaludables
                     alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux910[0];
                     nom_op1.Text = alim_fila.nombre_alimento;
                     setimage(imag_op1, alim_fila.nombre_alimento);
-                    gr_op1.Text = rece_fila.carga10.ToString() + " grs.";
+                    gr_op1.Text = cargalimusados[i].ToString() + " grs.";
                     ing10 = alim_fila.nombre_alimento.ToString();
-                    canti10 = rece_fila.cantidad10;
-                    carg10 = rece_fila.carga10;
+                    canti10 = cantalimusados[i];
+                    carg10 = cargalimusados[i];
                     iding10 = idsalimusados[i];
 
                     ingrediente20.Visibility = System.Windows.Visibility.Visible;
@@ -749,6 +774,8 @@ namespace PlatoSaludables
             // abre_receta_inicio fades in for 0.5 s and holds the card until 4 s. sb_Completed2
             // then starts the closing animation.
             sb = ((Storyboard)(FindResource("abre_receta_inicio")));
+            // The storyboard is shared by every recipe, so its handler is attached only once.
+            sb.Completed -= new EventHandler(sb_Completed2);
             sb.Completed += new EventHandler(sb_Completed2);
             sb.Begin();
         }
@@ -766,7 +793,9 @@ namespace PlatoSaludables
             rel.Pause();
             sb = ((Storyboard)(FindResource("abre_receta")));
             // The clock resumes as soon as the 0.5 s opening finishes, not when the card is
-            // closed. Closing is done by the image1_Copy trigger in XAML.
+            // closed. Closing is done by the image1_Copy trigger in XAML. Every peek shares this
+            // storyboard, so its handler is attached only once.
+            sb.Completed -= new EventHandler(sb_Completed);
             sb.Completed += new EventHandler(sb_Completed);
             sb.Begin();
         }
@@ -779,6 +808,7 @@ namespace PlatoSaludables
         private void sb_Completed2(object sender, EventArgs e)
         {
             sb = ((Storyboard)(FindResource("cierra_receta")));
+            sb.Completed -= new EventHandler(sb_Completed);
             sb.Completed += new EventHandler(sb_Completed);
             sb.Begin();
         }
