@@ -154,6 +154,7 @@ namespace Tests
 
             Assert.Equal(new[] { "Mitos", "Piramide" }, d.Juegosjugados("Ana"));
             Assert.Equal(45, d.MejorTiempo("Ana", "Mitos"));
+            Assert.Equal(0, d.MejorTiempo("Ana", "Grupos"));
         }
 
         // The statistics chart: the last ten scores of a game and level, newest first.

@@ -47,8 +47,9 @@ namespace Musica
             sonido.Stop();
             iniciaefecto = delegate
             {
-                actionsound = new SoundPlayer(basePath + @"\Recursos\Music\" + fuente);
-                actionsound.Play();
+                // This thread plays its own player, whatever another effect has stored since.
+                SoundPlayer player = actionsound = new SoundPlayer(basePath + @"\Recursos\Music\" + fuente);
+                player.Play();
             };
             // Each call starts a new thread and replaces the stored player, so repeated effects do
             // not wait for one another.

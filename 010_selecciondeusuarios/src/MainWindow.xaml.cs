@@ -802,8 +802,9 @@ namespace selecciondeusuarios
                 }
                 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -856,6 +857,8 @@ namespace selecciondeusuarios
         // quita el panel del IMC.
         private void sbd_Completed(object sender, EventArgs e)
         {
+            // QuitaPanel closes every panel, so each close takes its handler off again.
+            ((Storyboard)FindResource("QuitaPanel")).Completed -= sbd_Completed;
             imcpanel = null;
             PanelsControl.Content = null;
         }
@@ -880,6 +883,7 @@ namespace selecciondeusuarios
         // quita el panel de las estadísticas.
         private void sbd_Completed2(object sender, EventArgs e)
         {
+            ((Storyboard)FindResource("QuitaPanel")).Completed -= sbd_Completed2;
             estadisticaspanel = null;
             PanelsControl.Content = null;
         }
@@ -905,6 +909,7 @@ namespace selecciondeusuarios
         //eliminar panel de logros
         private void sblog_Completed(object sender, EventArgs e)
         {
+            ((Storyboard)FindResource("QuitaPanel")).Completed -= sblog_Completed;
             ventanaLogros = null;
             PanelsControl.Content = null;
             // This restores the trophy's opacity, which sacalogros+ lowered to 0.5 when the
@@ -931,7 +936,10 @@ namespace selecciondeusuarios
         // lanza el parque...
         private void Flor_MouseDown(object sender, MouseButtonEventArgs e)
         {
+            // The same park is opened each time, so its handlers are attached only once.
+            park3d.elimina -= new SeleccionParque.ParkControl3DAnim.eliminaparque(park3d_elimina);
             park3d.elimina += new SeleccionParque.ParkControl3DAnim.eliminaparque(park3d_elimina);
+            park3d.av_pulsado -= new SeleccionParque.ParkControl3DAnim.avatarpulsado(park3d_av_pulsado);
             park3d.av_pulsado += new SeleccionParque.ParkControl3DAnim.avatarpulsado(park3d_av_pulsado);
             park3d.Visibility = Visibility.Visible;
             // The park starts animating before its names and avatars are filled in.

@@ -271,6 +271,8 @@ namespace SeleccionParque
         public void funcionsalir()
         {
             Storyboard sb = (Storyboard)this.FindResource("AnimacionSalida");
+            // The storyboard is shared by every exit, so its handler is attached only once.
+            sb.Completed -= new EventHandler(sb_Completed);
             sb.Completed += new EventHandler(sb_Completed);
             sb.Begin();
         }

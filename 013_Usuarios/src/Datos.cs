@@ -251,8 +251,10 @@ namespace Usuarios
         public long MejorTiempo(string nombreact, string juego)
         {
             taTime.FillByUserGameTime(ds.TablaDatosJuegos, nombreact, juego);
-            // The method takes the first row the query returns. If the player has no results for
-            // this game, the table is empty and indexing row 0 throws.
+            // The method takes the first row the query returns. A player with no results for this
+            // game has no time yet: 0, which no saved game has.
+            if (ds.TablaDatosJuegos.Rows.Count == 0)
+                return 0;
             baseDataDataSet.TablaDatosJuegosRow q = (baseDataDataSet.TablaDatosJuegosRow)ds.TablaDatosJuegos[0];
             return q.Tiempo;
         }

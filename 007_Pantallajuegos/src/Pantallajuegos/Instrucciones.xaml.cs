@@ -144,7 +144,7 @@ namespace Pantallajuegos
                     tiempotimer = 0;
                     break;
                 case 11:
-                    playerdice.decir = "Estás jugando a GRUPOS ALIMENTARIOS";
+                    playerdice.decir = "Estás jugando a la PIRÁMIDE NUTRICIONAL";
                     playerdice.LanzAnimacion();
                     tiempotimer = tiempotimer + 1;
                     break;
@@ -253,6 +253,8 @@ namespace Pantallajuegos
             // is then hidden, without being closed, when sbSalida completes.
             timer.Stop();
 
+            // sbSalida is kept for the window's life, so its handler is attached only once.
+            sbSalida.Completed -= new EventHandler(sbSalida_finished);
             sbSalida.Completed += new EventHandler(sbSalida_finished);
             sbSalida.Begin();
         }

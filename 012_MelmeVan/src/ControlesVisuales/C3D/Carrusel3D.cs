@@ -21,9 +21,9 @@ namespace MelmeVan.ControlesVisuales.C3D {
     public partial class Carrusel3D : System.Windows.Controls.UserControl {
         
         /// <summary>
-        /// Direction of the last step: 1 after forward, -1 after back, 0 until the first step. A
-        /// forward step shifts the row only after another forward step; a back step shifts it after
-        /// a back step or before any step.
+        /// Direction of the last step: 1 after forward, -1 after back, 0 until the first step since
+        /// Source was set. A forward step shifts the row only after another forward step; a back
+        /// step shifts it after a back step or before any step.
         /// </summary>
         private int lastindex;
         
@@ -110,6 +110,8 @@ namespace MelmeVan.ControlesVisuales.C3D {
         private void ResetControl() {
             int longitud = Math.Min(_source.Count(), numcentro);
             indice = 0;
+            // The new row stands as before any step.
+            lastindex = 0;
             for (int j = 0; (j < paneles.Length); j = (j + 1)) {
                 paneles[j].SetValue(Viewport2DVisual3D.VisualProperty, null);
             }
