@@ -3,7 +3,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
     
     /// <summary>
     /// Fields, constructor and lazy properties shared by the other pieces of this class. The
-    /// class attributes are carried by RecetasTableAdapter.2.Designer.cs.
+    /// class attributes are carried by RecetasTableAdapter.Insert.cs.
     /// </summary>
     public partial class RecetasTableAdapter : global::System.ComponentModel.Component {
         
