@@ -16,7 +16,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
             // The connection string is read from application settings at the moment this runs.
             // Changing the setting later does not affect a connection object that already exists.
             this._connection = new global::System.Data.SQLite.SQLiteConnection();
-            ((global::System.Data.Common.DbConnection)(this._connection)).ConnectionString = global::PlatoSaludables.Properties.Settings.Default.dbPlatosSaludablesConnectionString;
+            this._connection.ConnectionString = global::PlatoSaludables.Properties.Settings.Default.dbPlatosSaludablesConnectionString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -30,8 +30,8 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
             // and the fill maps result columns by those names. Renaming a column in the Recetas
             // table or in RecetasDataTable without updating this list breaks the mapping.
             this._commandCollection[0].Connection = this.Connection;
-            ((global::System.Data.Common.DbCommand)(this._commandCollection[0])).CommandText = @"SELECT [id_receta], [nombre_receta], [ingrediente1], [cantidad1], [carga1], [ingrediente2], [cantidad2], [carga2], [ingrediente3], [cantidad3], [carga3], [ingrediente4], [cantidad4], [carga4], [ingrediente5], [cantidad5], [carga5], [ingrediente6], [cantidad6], [carga6], [ingrediente7], [cantidad7], [carga7], [ingrediente8], [cantidad8], [carga8], [ingrediente9], [cantidad9], [carga9], [ingrediente10], [cantidad10], [carga10], [preparacion], [kcal], [proteinas], [hidratos_carbono], [lipidos], [dificultad] FROM [Recetas]";
-            ((global::System.Data.Common.DbCommand)(this._commandCollection[0])).CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].CommandText = @"SELECT [id_receta], [nombre_receta], [ingrediente1], [cantidad1], [carga1], [ingrediente2], [cantidad2], [carga2], [ingrediente3], [cantidad3], [carga3], [ingrediente4], [cantidad4], [carga4], [ingrediente5], [cantidad5], [carga5], [ingrediente6], [cantidad6], [carga6], [ingrediente7], [cantidad7], [carga7], [ingrediente8], [cantidad8], [carga8], [ingrediente9], [cantidad9], [carga9], [ingrediente10], [cantidad10], [carga10], [preparacion], [kcal], [proteinas], [hidratos_carbono], [lipidos], [dificultad] FROM [Recetas]";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
         /// <summary>
@@ -56,7 +56,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
             }
             // If the connection is closed, DbDataAdapter.Fill opens it for the read and closes it
             // again afterwards. An open connection is left open.
-            int returnValue = ((global::System.Data.Common.DbDataAdapter)(this.Adapter)).Fill(dataTable);
+            int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
         
@@ -74,7 +74,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
             // This new table is filled without clearing anything, so its rows come only from this
             // query.
             dbPlatosSaludablesDataSet.RecetasDataTable dataTable = new dbPlatosSaludablesDataSet.RecetasDataTable();
-            ((global::System.Data.Common.DbDataAdapter)(this.Adapter)).Fill(dataTable);
+            this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
@@ -88,7 +88,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(dbPlatosSaludablesDataSet.RecetasDataTable dataTable) {
-            return ((global::System.Data.Common.DbDataAdapter)(this.Adapter)).Update(dataTable);
+            return this.Adapter.Update(dataTable);
         }
         
         /// <summary>
@@ -99,7 +99,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(dbPlatosSaludablesDataSet dataSet) {
-            return ((global::System.Data.Common.DbDataAdapter)(this.Adapter)).Update(dataSet, "Recetas");
+            return this.Adapter.Update(dataSet, "Recetas");
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -109,7 +109,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
             // Wraps the single row in an array and delegates to the array overload. The row is
             // handled according to its own RowState, so passing an Unchanged row does nothing and
             // returns 0.
-            return ((global::System.Data.Common.DbDataAdapter)(this.Adapter)).Update(new global::System.Data.DataRow[] {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
                         dataRow});
         }
         
@@ -119,7 +119,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             // Rows are processed in array order, so a row that fails stops the rows after it under
             // default settings. An empty array returns 0 without touching the connection.
-            return ((global::System.Data.Common.DbDataAdapter)(this.Adapter)).Update(dataRows);
+            return this.Adapter.Update(dataRows);
         }
         
         /// <summary>
@@ -446,18 +446,18 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
             }
             // The state is read before any Open call so that the finally block can tell whether
             // this method is the one that opened the connection.
-            global::System.Data.ConnectionState previousConnectionState = ((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).State;
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.DeleteCommand.Connection.State;
             // ConnectionState is a flags enum, so the Open bit is tested with a mask rather than
             // by equality. Open() is called only when that bit is not set.
-            if (((((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).State & global::System.Data.ConnectionState.Open) 
+            if (((this.Adapter.DeleteCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).Open();
+                this.Adapter.DeleteCommand.Connection.Open();
             }
             int returnValue;
             try {
                 // Any exception from the database propagates to the caller, and returnValue is
                 // then never returned.
-                returnValue = ((global::System.Data.Common.DbCommand)(this.Adapter.DeleteCommand)).ExecuteNonQuery();
+                returnValue = this.Adapter.DeleteCommand.ExecuteNonQuery();
             }
             finally {
                 // Only a connection that was Closed before this call is closed again. A connection
@@ -465,7 +465,7 @@ namespace PlatoSaludables.dbPlatosSaludablesDataSetTableAdapters {
                 // commands. Because this is a finally block, the close also happens when
                 // ExecuteNonQuery throws.
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).Close();
+                    this.Adapter.DeleteCommand.Connection.Close();
                 }
             }
             return returnValue;
