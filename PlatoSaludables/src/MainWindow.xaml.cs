@@ -50,7 +50,7 @@ namespace PlatoSaludables
         private DataRow[] recet, alime;
         
         private int carga_actual;
-        private long aux1;
+        private long cantidad_cargada;
         /// <summary>
         /// Grams delivered to the stove for recipe ingredient N; preparar_MouseDown compares it
         /// with cantiN.
@@ -81,7 +81,7 @@ namespace PlatoSaludables
         /// </summary>
         private void reset_variables()
         {
-            aux1 = 0;
+            cantidad_cargada = 0;
             usa_ing1 = 0; usa_ing2 = 0; usa_ing3 = 0; usa_ing4 = 0; usa_ing5 = 0; usa_ing6 = 0; usa_ing7 = 0; usa_ing8 = 0; usa_ing9 = 0; usa_ing10 = 0;
             ing1 = ing2 = ing3 = ing4 = ing5 = ing6 = ing7 = ing8 = ing9 = ing10 = "";
             canti1 = canti2 = canti3 = canti4 = canti5 = canti6 = canti7 = canti8 = canti9 = canti10 = 0;
@@ -208,14 +208,14 @@ namespace PlatoSaludables
                 carga_actual++;
                 
                 setimage(alim_ban, ing10);
-                // carga_actual keeps counting past carga_max, but aux1 and the display freeze at
+                // carga_actual keeps counting past carga_max, but cantidad_cargada and the display freeze at
                 // the third load. With carg10 = 50, clicks give 50, 100, 150, and then 150 again.
                 if (carga_actual <= carga_max) //Permite al usuario sólo 3 cargas de cada alimeto
                 {
                     // The amount shown and carried is grams per load times loads, not the load
                     // count.
-                    aux1 = carga_actual * carg10;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg10;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -231,8 +231,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing7);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg7;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg7;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -248,8 +248,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing4);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg4;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg4;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -266,8 +266,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing3);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg3;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg3;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -283,8 +283,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing1);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg1;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg1;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -300,8 +300,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing2);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg2;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg2;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -317,8 +317,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing5);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg5;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg5;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -334,8 +334,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing6);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg6;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg6;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -351,8 +351,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing8);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg8;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg8;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -368,8 +368,8 @@ namespace PlatoSaludables
                 setimage(alim_ban, ing9);
                 if (carga_actual <= carga_max)
                 {
-                    aux1 = carga_actual * carg9;
-                    num_cargas.Text = aux1.ToString();
+                    cantidad_cargada = carga_actual * carg9;
+                    num_cargas.Text = cantidad_cargada.ToString();
                 }
             }
         }
@@ -438,79 +438,79 @@ namespace PlatoSaludables
             cantalimusados = new long[total_ing];
             cargalimusados = new long[total_ing];
             
-            int aux = 0;
+            int indice = 0;
             if (!rece_fila.Isingrediente1Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente1;
-                cantalimusados[aux] = rece_fila.cantidad1;
-                cargalimusados[aux] = rece_fila.carga1;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente1;
+                cantalimusados[indice] = rece_fila.cantidad1;
+                cargalimusados[indice] = rece_fila.carga1;
+                indice++;
             }
 
             if (!rece_fila.Isingrediente2Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente2;
-                cantalimusados[aux] = rece_fila.cantidad2;
-                cargalimusados[aux] = rece_fila.carga2;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente2;
+                cantalimusados[indice] = rece_fila.cantidad2;
+                cargalimusados[indice] = rece_fila.carga2;
+                indice++;
             }
 
             if (!rece_fila.Isingrediente3Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente3;
-                cantalimusados[aux] = rece_fila.cantidad3;
-                cargalimusados[aux] = rece_fila.carga3;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente3;
+                cantalimusados[indice] = rece_fila.cantidad3;
+                cargalimusados[indice] = rece_fila.carga3;
+                indice++;
             }
             if (!rece_fila.Isingrediente4Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente4;
-                cantalimusados[aux] = rece_fila.cantidad4;
-                cargalimusados[aux] = rece_fila.carga4;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente4;
+                cantalimusados[indice] = rece_fila.cantidad4;
+                cargalimusados[indice] = rece_fila.carga4;
+                indice++;
             }
             if (!rece_fila.Isingrediente5Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente5;
-                cantalimusados[aux] = rece_fila.cantidad5;
-                cargalimusados[aux] = rece_fila.carga5;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente5;
+                cantalimusados[indice] = rece_fila.cantidad5;
+                cargalimusados[indice] = rece_fila.carga5;
+                indice++;
             }
             if (!rece_fila.Isingrediente6Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente6;
-                cantalimusados[aux] = rece_fila.cantidad6;
-                cargalimusados[aux] = rece_fila.carga6;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente6;
+                cantalimusados[indice] = rece_fila.cantidad6;
+                cargalimusados[indice] = rece_fila.carga6;
+                indice++;
             }
             if (!rece_fila.Isingrediente7Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente7;
-                cantalimusados[aux] = rece_fila.cantidad7;
-                cargalimusados[aux] = rece_fila.carga7;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente7;
+                cantalimusados[indice] = rece_fila.cantidad7;
+                cargalimusados[indice] = rece_fila.carga7;
+                indice++;
             }
             if (!rece_fila.Isingrediente8Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente8;
-                cantalimusados[aux] = rece_fila.cantidad8;
-                cargalimusados[aux] = rece_fila.carga8;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente8;
+                cantalimusados[indice] = rece_fila.cantidad8;
+                cargalimusados[indice] = rece_fila.carga8;
+                indice++;
             }
             if (!rece_fila.Isingrediente9Null())
             {
-                idsalimusados[aux] = rece_fila.ingrediente9;
-                cantalimusados[aux] = rece_fila.cantidad9;
-                cargalimusados[aux] = rece_fila.carga9;
-                aux++;
+                idsalimusados[indice] = rece_fila.ingrediente9;
+                cantalimusados[indice] = rece_fila.cantidad9;
+                cargalimusados[indice] = rece_fila.carga9;
+                indice++;
             }
             if (!rece_fila.Isingrediente10Null())
             {
-                // The last column needs no increment; aux equals total_ing − 1 or less at this
+                // The last column needs no increment; indice equals total_ing − 1 or less at this
                 // point.
-                idsalimusados[aux] = rece_fila.ingrediente10;
-                cantalimusados[aux] = rece_fila.cantidad10;
-                cargalimusados[aux] = rece_fila.carga10;
+                idsalimusados[indice] = rece_fila.ingrediente10;
+                cantalimusados[indice] = rece_fila.cantidad10;
+                cargalimusados[indice] = rece_fila.carga10;
             }
 
             // Hides all ten options and used-ingredient rows so that only the slots filled in the
@@ -531,9 +531,9 @@ namespace PlatoSaludables
                     op5.Visibility = System.Windows.Visibility.Visible;
                     ven5.Visibility = System.Windows.Visibility.Visible;
                     // Every id stored in the recipe must exist in Alimentos. An empty Select
-                    // result makes aux5[0] throw.
-                    DataRow[] aux5 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]); //Seleccionamos un alimento de la despensa que cumpla con que el id_alimento sea equivalente al que se de
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux5[0]; //Convierte la opción seleccionada en una fila de tipo AlimentosRow
+                    // result makes alim_filas[0] throw.
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]); //Seleccionamos un alimento de la despensa que cumpla con que el id_alimento sea equivalente al que se de
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0]; //Convierte la opción seleccionada en una fila de tipo AlimentosRow
                     nom_op5.Text = alim_fila.nombre_alimento;
                     setimage(imag_op5, alim_fila.nombre_alimento);
                     // Each slot takes the amount and load packed with its id, so a gap in the
@@ -559,8 +559,8 @@ namespace PlatoSaludables
                 {
                     op6.Visibility = System.Windows.Visibility.Visible;
                     ven6.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux6 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux6[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op6.Text = alim_fila.nombre_alimento;
                     setimage(imag_op6, alim_fila.nombre_alimento);
                     gr_op6.Text = cargalimusados[i].ToString() + " grs.";
@@ -582,8 +582,8 @@ namespace PlatoSaludables
                 {
                     op4.Visibility = System.Windows.Visibility.Visible;
                     ven4.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux4 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux4[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op4.Text = alim_fila.nombre_alimento;
                     setimage(imag_op4, alim_fila.nombre_alimento);
                     gr_op4.Text = cargalimusados[i].ToString() + " grs.";
@@ -608,8 +608,8 @@ namespace PlatoSaludables
                     // op3_Copy is a transparent overlay that sends its clicks to op3_MouseDown as
                     // well.
                     op3_Copy.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux3 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux3[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op3.Text = alim_fila.nombre_alimento;
                     setimage(imag_op3, alim_fila.nombre_alimento);
                     gr_op3.Text = cargalimusados[i].ToString() + " grs.";
@@ -631,8 +631,8 @@ namespace PlatoSaludables
                 {
                     op7.Visibility = System.Windows.Visibility.Visible;
                     ven7.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux7 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux7[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op7.Text = alim_fila.nombre_alimento;
                     setimage(imag_op7, alim_fila.nombre_alimento);
                     gr_op7.Text = cargalimusados[i].ToString() + " grs.";
@@ -654,8 +654,8 @@ namespace PlatoSaludables
                 {
                     op8.Visibility = System.Windows.Visibility.Visible;
                     ven8.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux8 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux8[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op8.Text = alim_fila.nombre_alimento;
                     setimage(imag_op8, alim_fila.nombre_alimento);
                     gr_op8.Text = cargalimusados[i].ToString() + " grs.";
@@ -678,8 +678,8 @@ namespace PlatoSaludables
                     op2.Visibility = System.Windows.Visibility.Visible;
                     ven2.Visibility = System.Windows.Visibility.Visible;
                     op2_Copy.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux2 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux2[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op2.Text = alim_fila.nombre_alimento;
                     setimage(imag_op2, alim_fila.nombre_alimento);
                     gr_op2.Text = cargalimusados[i].ToString() + " grs.";
@@ -701,8 +701,8 @@ namespace PlatoSaludables
                 {
                     op9.Visibility = System.Windows.Visibility.Visible;
                     ven9.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux9 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux9[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op9.Text = alim_fila.nombre_alimento;
                     setimage(imag_op9, alim_fila.nombre_alimento);
                     gr_op9.Text = cargalimusados[i].ToString() + " grs.";
@@ -724,8 +724,8 @@ namespace PlatoSaludables
                 {
                     op10.Visibility = System.Windows.Visibility.Visible;
                     ven10.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux910 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux910[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op10.Text = alim_fila.nombre_alimento;
                     setimage(imag_op10, alim_fila.nombre_alimento);
                     gr_op10.Text = cargalimusados[i].ToString() + " grs.";
@@ -748,8 +748,8 @@ namespace PlatoSaludables
                     op1.Visibility = System.Windows.Visibility.Visible;
                     ven1.Visibility = System.Windows.Visibility.Visible;
                     op1_Copy.Visibility = System.Windows.Visibility.Visible;
-                    DataRow[] aux910 = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
-                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)aux910[0];
+                    DataRow[] alim_filas = dsps.Alimentos.Select("id_alimento = " + idsalimusados[i]);
+                    alim_fila = (dbPlatosSaludablesDataSet.AlimentosRow)alim_filas[0];
                     nom_op1.Text = alim_fila.nombre_alimento;
                     setimage(imag_op1, alim_fila.nombre_alimento);
                     gr_op1.Text = cargalimusados[i].ToString() + " grs.";
@@ -1068,7 +1068,7 @@ namespace PlatoSaludables
 
         /// <summary>
         /// Empties the chef's hand and load counter. opcion_cargada is left as it was, but with
-        /// aux1 at 0 a stove click adds nothing.
+        /// cantidad_cargada at 0 a stove click adds nothing.
         /// </summary>
         private void cheff_collaps() // Resetea el cheff
         {
@@ -1076,14 +1076,14 @@ namespace PlatoSaludables
             esta_cargado = false;
             setimage(alim_ban, "blank");
             num_cargas.Text = "0";
-            aux1 = 0;
+            cantidad_cargada = 0;
         }
 
         #region Eventos para añadir alimentos.
 
         /// <summary>
         /// Only one branch can match, because each branch's cheff_collaps leaves opcion_cargada
-        /// unchanged. A later click with an empty hand adds aux1, which is 0 by then.
+        /// unchanged. A later click with an empty hand adds cantidad_cargada, which is 0 by then.
         /// </summary>
         private void estufa1_MouseDown(object sender, MouseButtonEventArgs e) //Evalua todas las opciones de lo que se está usando.
         {
@@ -1091,21 +1091,21 @@ namespace PlatoSaludables
             {
                 // Adds whatever is held. Two loads of a 50 g item add 100 to usa_ing10, and the
                 // running total is shown in cant20.
-                usa_ing10 += aux1;
+                usa_ing10 += cantidad_cargada;
                 cant20.Text = usa_ing10.ToString(); //Muestra cantidad de ingrediente usado.
                 cant20.Visibility = System.Windows.Visibility.Visible; //Hace visible que cantidad se usó de este ingrediente
                 cheff_collaps();
             }
             if (opcion_cargada == 2)
             {
-                usa_ing7 += aux1;
+                usa_ing7 += cantidad_cargada;
                 cant17.Text = usa_ing7.ToString();
                 cant17.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
             }
             if (opcion_cargada == 3)
             {
-                usa_ing4 += aux1;
+                usa_ing4 += cantidad_cargada;
                 cant14.Text = usa_ing4.ToString();
                 cant14.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
@@ -1113,14 +1113,14 @@ namespace PlatoSaludables
 
             if (opcion_cargada == 4)
             {
-                usa_ing3 += aux1;
+                usa_ing3 += cantidad_cargada;
                 cant13.Text = usa_ing3.ToString();
                 cant13.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
             }
             if (opcion_cargada == 5)
             {
-                usa_ing1 += aux1; 
+                usa_ing1 += cantidad_cargada; 
                 cant11.Text = usa_ing1.ToString();
                 cant11.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
@@ -1128,7 +1128,7 @@ namespace PlatoSaludables
 
             if (opcion_cargada == 6)
             {
-                usa_ing2 += aux1;
+                usa_ing2 += cantidad_cargada;
                 cant12.Text = usa_ing2.ToString();
                 cant12.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
@@ -1136,7 +1136,7 @@ namespace PlatoSaludables
 
             if (opcion_cargada == 7)
             {
-                usa_ing5 += aux1;
+                usa_ing5 += cantidad_cargada;
                 cant15.Text = usa_ing5.ToString();
                 cant15.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
@@ -1144,21 +1144,21 @@ namespace PlatoSaludables
 
             if (opcion_cargada == 8)
             {
-                usa_ing6 += aux1;
+                usa_ing6 += cantidad_cargada;
                 cant16.Text = usa_ing6.ToString();
                 cant16.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
             }
             if (opcion_cargada == 9)
             {
-                usa_ing8 += aux1;
+                usa_ing8 += cantidad_cargada;
                 cant18.Text = usa_ing8.ToString();
                 cant18.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
             }
             if (opcion_cargada == 10)
             {
-                usa_ing9 += aux1;
+                usa_ing9 += cantidad_cargada;
                 cant19.Text = usa_ing9.ToString();
                 cant19.Visibility = System.Windows.Visibility.Visible;
                 cheff_collaps();
@@ -1199,12 +1199,12 @@ namespace PlatoSaludables
         {
             // Index i in both arrays is row i of the used-ingredients panel, matching recipe slot
             // i + 1.
-            Rectangle[] aux = new Rectangle[10] { bien1, bien2, bien3, bien4, bien5, bien6, bien7, bien8, bien9, bien10 };
-            Rectangle[] aux2 = new Rectangle[10] { mal1, mal2, mal3, mal4, mal5, mal6, mal7, mal8, mal9, mal10 };
+            Rectangle[] bien = new Rectangle[10] { bien1, bien2, bien3, bien4, bien5, bien6, bien7, bien8, bien9, bien10 };
+            Rectangle[] mal = new Rectangle[10] { mal1, mal2, mal3, mal4, mal5, mal6, mal7, mal8, mal9, mal10 };
             for (int i = 0; i < 10; i++)
             {
-                aux[i].Visibility = System.Windows.Visibility.Collapsed;
-                aux2[i].Visibility = System.Windows.Visibility.Collapsed;
+                bien[i].Visibility = System.Windows.Visibility.Collapsed;
+                mal[i].Visibility = System.Windows.Visibility.Collapsed;
             }
         }
 
