@@ -416,46 +416,46 @@ namespace Pantallajuegos
 
            // Swaps the full avatar for its profile version while a game is shown. Every row of
            // TablaUsers is visited after EncuentraNom, so when several rows match, the last one
-           // decides the picture. An Imagen value that is not in this list leaves nomyap as it
+           // decides the picture. An Imagen value that is not in this list leaves imagenperfil as it
            // was.
-           string nomyap = "";
+           string imagenperfil = "";
            dat.EncuentraNom(nombre);
 
            foreach (Usuarios.baseDataDataSet.TablaUsersRow valor in dat.ds.TablaUsers)
            {
                if (valor.Imagen == "avatar1.gif")
                {
-                   nomyap = "avatarperfil1.png";
+                   imagenperfil = "avatarperfil1.png";
                }
                else if (valor.Imagen == "avatar2.gif")
                {
-                   nomyap = "avatarperfil2.png";
+                   imagenperfil = "avatarperfil2.png";
                }
                else if (valor.Imagen == "avatar3.gif")
                {
-                   nomyap = "avatarperfil3.png";
+                   imagenperfil = "avatarperfil3.png";
                }
                else if (valor.Imagen == "abuelo.png")
                {
-                   nomyap = "abuelo-perfil.png";
+                   imagenperfil = "abuelo-perfil.png";
                }
                else if (valor.Imagen == "abuela.png")
                {
-                   nomyap = "abuela-perfil.png";
+                   imagenperfil = "abuela-perfil.png";
                }
                else if (valor.Imagen == "niño.png")
                {
-                   nomyap = "niño-perfil.png";
+                   imagenperfil = "niño-perfil.png";
                }
                else if (valor.Imagen == "niña.png")
                {
-                   nomyap = "niña-perfil.png";
+                   imagenperfil = "niña-perfil.png";
                }
 
            }
 
            // Salir_juego reloads the full avatar through rellenadatos, which undoes this swap.
-           JugadorAv.Source = new BitmapImage(new Uri(basePath + "\\Recursos\\" + nomyap));
+           JugadorAv.Source = new BitmapImage(new Uri(basePath + "\\Recursos\\" + imagenperfil));
             
           
 
