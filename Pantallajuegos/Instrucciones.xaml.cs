@@ -532,7 +532,7 @@ namespace Pantallajuegos
         /// </summary>
         private void Buttonejemplo_Click(object sender, RoutedEventArgs e)
         {
-            sbgams = (Storyboard)FindResource("Sacaejemplo"); ;
+            sbgams = (Storyboard)FindResource("Sacaejemplo");
             sbgams.Begin();
         }
     }
