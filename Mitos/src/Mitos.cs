@@ -325,8 +325,8 @@ namespace Mitos{
 
             if (GameOver != null){
                 // Normal end: score, elapsed seconds and level. The delegate takes long values, so
-                // the int casts widen.
-                GameOver((int)PUNTOS, (int)penalizacion, (long)lvl);
+                // the int values widen.
+                GameOver(PUNTOS, penalizacion, lvl);
             }
         }
 
@@ -498,7 +498,7 @@ namespace Mitos{
             this.timerpen.Stop();
             if (GameOver != null) {
                 // Leaving before playing reports 0 points with -1 as the time.
-                GameOver((int)0, (int)-1, (long)lvl);
+                GameOver(0, -1, lvl);
             }
         }
 
@@ -513,7 +513,7 @@ namespace Mitos{
                 this.timerpen.Stop();
                 if (GameOver != null){
                     // Abandoning reports a fixed -25 points and -1 as the time.
-                    GameOver((int)-25, (int)-1, (long)lvl);
+                    GameOver(-25, -1, lvl);
                 }
             }
         }
