@@ -19,7 +19,7 @@ namespace Mitos{
         /// picked, so the next click on a level starts it), and once timerpen runs it counts
         /// seconds within the current minute.
         /// </summary>
-        int Q, t, cnt2, anim;
+        int Q, t, contestadas, anim;
         long lvl;
         int buenas, seguidas, falladas, PUNTOS, penalizacion;
         int m, a, flag;
@@ -136,14 +136,14 @@ namespace Mitos{
         public event cosabuena Vasbien;
 
         /// <summary>
-        /// Runs when the pointer leaves Rectmov. Comprobar already counts the answer into cnt2, so
-        /// after the tenth answer cnt2 is 10 and the round ends.
+        /// Runs when the pointer leaves Rectmov. Comprobar already counts the answer into contestadas, so
+        /// after the tenth answer contestadas is 10 and the round ends.
         /// </summary>
         private void Hazcosas(){
             short flag;
             flag = Comprobar();
 
-            if (cnt2 < 10){
+            if (contestadas < 10){
                 // Flag 0 means no option is selected, and then the same question stays on screen.
                 if (flag != 0){
                     filaM.Flag = flag;
@@ -228,14 +228,14 @@ namespace Mitos{
                 buenas++;
                 seguidas++;
                 flag = 1;
-                cnt2++;
-                tbrestantes.Text = "Contestadas: " + cnt2.ToString() + " / 10";
+                contestadas++;
+                tbrestantes.Text = "Contestadas: " + contestadas.ToString() + " / 10";
             }else if (filaM.Correcta != a && a != "x"){
                 falladas++;
                 seguidas = 0;
                 flag = 2;
-                cnt2++;
-                tbrestantes.Text = "Contestadas: " + cnt2.ToString() + " / 10";
+                contestadas++;
+                tbrestantes.Text = "Contestadas: " + contestadas.ToString() + " / 10";
             }else{
                 flag = 0;
             }
