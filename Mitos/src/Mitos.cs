@@ -22,7 +22,7 @@ namespace Mitos{
         int Q, t, contestadas, anim;
         long lvl;
         int buenas, seguidas, falladas, PUNTOS, penalizacion;
-        int m, a, flag;
+        int m, puedecerrar, flag;
 
         
         
@@ -59,7 +59,7 @@ namespace Mitos{
             falladas = 0;
             seguidas = 0;
             penalizacion = 0;
-            a = 1;
+            puedecerrar = 1;
             m = 0;
             t = 0;
             this.r = new Random();
@@ -334,16 +334,16 @@ namespace Mitos{
             // sbfallo2 is assigned in btVerfallos_Click, and cajaQFallos is only shown from the
             // review screen that method opens.
             sbfallo2.Completed += new System.EventHandler(this.sbfallo2_completed);
-            // a = 0 while Efectofin2 runs, so leaving again does not restart it until its
-            // Completed handler sets a back to 1.
-            if (a == 1){
+            // puedecerrar = 0 while Efectofin2 runs, so leaving again does not restart it until its
+            // Completed handler sets puedecerrar back to 1.
+            if (puedecerrar == 1){
                 sbfallo2.Begin();
-                a = 0;
+                puedecerrar = 0;
             }
         }
 
         private void sbfallo2_completed(object sender, EventArgs e){
-            a = 1;
+            puedecerrar = 1;
             sbfallo2.Completed -= new EventHandler(this.sbfallo2_completed);
         }
 
