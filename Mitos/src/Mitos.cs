@@ -22,7 +22,7 @@ namespace Mitos{
         int Q, t, contestadas, anim;
         long lvl;
         int buenas, seguidas, falladas, PUNTOS, penalizacion;
-        int m, puedecerrar, flag;
+        int m, puedecerrar, confirmado;
 
         
         
@@ -505,11 +505,11 @@ namespace Mitos{
         private void abandonar_Click(object sender, RoutedEventArgs e){
             DialogoConfirmarSalir da = new DialogoConfirmarSalir();
             da.SIpulsado += new DialogoConfirmarSalir.bandera(flag_OK);
-            // ShowDialog is modal, so flag_OK has already set flag by the time this returns if the
+            // ShowDialog is modal, so flag_OK has already set confirmado by the time this returns if the
             // dialog raised SIpulsado.
             da.ShowDialog();
 
-            if (flag == 1){
+            if (confirmado == 1){
                 this.timerpen.Stop();
                 if (GameOver != null){
                     // Abandoning reports a fixed -25 points and -1 as the time.
@@ -518,7 +518,7 @@ namespace Mitos{
             }
         }
         private void flag_OK(int num){
-            flag = 1;
+            confirmado = 1;
         }
 
         public delegate void cosabuena();
