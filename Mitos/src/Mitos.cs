@@ -140,8 +140,7 @@ namespace Mitos{
         /// after the tenth answer contestadas is 10 and the round ends.
         /// </summary>
         private void Hazcosas(){
-            short flag;
-            flag = Comprobar();
+            short flag = Comprobar();
 
             if (contestadas < 10){
                 // Flag 0 means no option is selected, and then the same question stays on screen.
