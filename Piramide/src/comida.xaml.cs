@@ -47,7 +47,7 @@ namespace Piramide
         /// Reads and writes IsEnabled directly, so assigning true makes the tile respond to input
         /// again and false switches it off.
         /// </summary>
-        public bool disable
+        public bool habilitado
         {
             get { return IsEnabled; }
             set { IsEnabled = value; }
