@@ -329,11 +329,9 @@ namespace Piramide
             if (e.Source==Im5) { tbalimx = 5; }
             if (e.Source==Im6) { tbalimx = 6; }
 
-            Comida aux = new Comida();
-            aux = (Comida)e.Source;
             // The pressed food's correct level is kept for comparison with the drop level in
             // Comprobacion.
-            levelcomida = aux.PiramidLVL;
+            levelcomida = ((Comida)e.Source).PiramidLVL;
 
 
            
