@@ -50,7 +50,7 @@ namespace Piramide
         private long Q;
         private long pena;
         private Random r;
-        private int aux, m, aux2;
+        private int clicsnivel, m, aux2;
         private int tbalimx;
         Datos datPiramide;
 
@@ -106,17 +106,17 @@ namespace Piramide
             Storyboard sbniv = (Storyboard)this.FindResource("LevelSelected1");
             lvl = 1;
             tbdat.Text = "Arrastra los alimentos correctamente a su lugar dentro de la pirámide alimentaria. No hay penalización por fallo, pero sí por tiempo";
-            // aux is shared by all three level handlers. The first click on any level shows its
+            // clicsnivel is shared by all three level handlers. The first click on any level shows its
             // description. The second click on any level starts the game at the level clicked
             // last, because lvl is set before this switch.
-            switch (this.aux)
+            switch (this.clicsnivel)
             {
                 case 0:
-                    this.aux += 1;
+                    this.clicsnivel += 1;
                     sbniv.Begin();
                     break;
                 case 1:
-                    aux = 0;
+                    clicsnivel = 0;
                     CartelLevel.Visibility = Visibility.Hidden;
 
                     Inicializar();
@@ -135,14 +135,14 @@ namespace Piramide
             Storyboard sbniv = (Storyboard)this.FindResource("LevelSelected2");
             lvl = 2;
             tbdat.Text = "Arrastra los alimentos correctamente a su lugar dentro de la pirámide. Los alimentos presentarán una mayor dificultad que en el nivel fácil. Se penalizarán los fallos además del tiempo";
-            switch (this.aux)
+            switch (this.clicsnivel)
             {
                 case 0:
-                    this.aux += 1;
+                    this.clicsnivel += 1;
                     sbniv.Begin();
                     break;
                 case 1:
-                    aux = 0;
+                    clicsnivel = 0;
                     CartelLevel.Visibility = Visibility.Hidden;
                     Cambiacarteles();
                     Inicializar();
@@ -163,10 +163,10 @@ namespace Piramide
             Storyboard sbniv = (Storyboard)this.FindResource("LevelSelected3");
             lvl = 3;
             tbdat.Text = "Coloca los alimentos correctamente en cada escalón de la pirámide. En este nivel no aparecerá ningún tipo de ayuda y se penalizará por fallo y por tiempo transcurrido. Los aciertos valdrán más puntos";
-            switch (this.aux)
+            switch (this.clicsnivel)
             {
                 case 0:
-                    this.aux += 1;
+                    this.clicsnivel += 1;
                     sbniv.Begin();
 
                     // attention is raised on the first click of hard only, when its description is
@@ -175,7 +175,7 @@ namespace Piramide
                         attention();//ACONTECIMIENTO ATENCION
                     break;
                 case 1:
-                    aux = 0;
+                    clicsnivel = 0;
 
                     CartelLevel.Visibility = Visibility.Hidden;//dificil
                     Ayuda.Visibility = Visibility.Hidden;
@@ -192,7 +192,7 @@ namespace Piramide
             
                     // The game starts with whatever lvl was last chosen, or 0 if no level was
                     // clicked.
-                    aux = 0;
+                    clicsnivel = 0;
                     CartelLevel.Visibility = Visibility.Hidden;
                     Cambiacarteles();
                     Inicializar();
