@@ -50,7 +50,7 @@ namespace Piramide
         private long Q;
         private long pena;
         private Random r;
-        private int clicsnivel, m, aux2;
+        private int clicsnivel, m, partidaterminada;
         private int tbalimx;
         Datos datPiramide;
 
@@ -662,7 +662,7 @@ namespace Piramide
             if (Cuentafase == numfases)
             {
                 btFin.IsEnabled = true;
-                aux2 = 1;
+                partidaterminada = 1;
                 Storyboard sb = (Storyboard)this.FindResource("CartelFinGo");
                 timerpen.Stop();//ACABA POSIBLE CONTEO DE TIEMPO
 
@@ -741,9 +741,9 @@ namespace Piramide
         {
 
             
-            // aux2 is set only when the last round ends. GameOver passes the score, the elapsed
+            // partidaterminada is set only when the last round ends. GameOver passes the score, the elapsed
             // seconds and the level.
-            if (aux2 == 1)//Si no está pulsado el botón FIN no da acceso a cambio de ronda o a puntuación
+            if (partidaterminada == 1)//Si no está pulsado el botón FIN no da acceso a cambio de ronda o a puntuación
             {
 
                 if (GameOver!=null)
