@@ -41,7 +41,7 @@ namespace Piramide
         private Comida Im1, Im2, Im3, Im4, Im5, Im6;
         private int nivel;
         private int buenos, flagtime, t, buenos2;
-        private int fallos, numfases = 3, flag, levelcomida, cuentalim, bien, Cuentafase;
+        private int fallos, numfases = 3, salidaconfirmada, levelcomida, cuentalim, bien, Cuentafase;
         private long penalizacion;
         private MainControl lg;
         
@@ -802,9 +802,9 @@ namespace Piramide
             DialogoConfirmarSalir d = new DialogoConfirmarSalir();
             d.SIpulsado+=flag_OK;
             d.ShowDialog();
-            // ShowDialog blocks, so flag has already been set by SIpulsado by the time it is read.
+            // ShowDialog blocks, so salidaconfirmada has already been set by SIpulsado by the time it is read.
             // Abandoning after confirmation reports -25 points.
-            if (flag == 1 && GameOver != null)
+            if (salidaconfirmada == 1 && GameOver != null)
             {
                 
                     timerpen.Stop();
@@ -818,7 +818,7 @@ namespace Piramide
         /// </summary>
         private void flag_OK(int x)
         {
-            flag = 1;
+            salidaconfirmada = 1;
 
 
         }
