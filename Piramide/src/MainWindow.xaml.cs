@@ -860,7 +860,7 @@ namespace Piramide
             SolidColorBrush renderBrush;
             Pen renderPen;
             Pen renderPen2;
-            int CF;
+            int aspa;
             Rectangle _child = null;
             double _leftOffset = 0;
             double _topOffset = 0;
@@ -891,7 +891,7 @@ namespace Piramide
                 {
                     renderBrush = new SolidColorBrush(Colors.Red);
                     renderPen = new Pen(new SolidColorBrush(Colors.DarkRed), 5);
-                    this.CF = 0;
+                    this.aspa = 0;
                 }
                 else
                     if (lvlcolor == -1)//si es -1 es que no ha acertado
@@ -899,20 +899,20 @@ namespace Piramide
                         renderBrush = new SolidColorBrush(Colors.Red);
                         renderPen = new Pen(new SolidColorBrush(Colors.Red), .1);
                         renderPen2 = new Pen(new SolidColorBrush(Colors.Red), 3);
-                        this.CF = 1;
+                        this.aspa = 1;
                     }
                     else
                         if (lvlcolor == -2)
                         {
                             renderBrush = new SolidColorBrush(Colors.Blue);
                             renderPen = new Pen(new SolidColorBrush(Colors.Blue), 5);
-                            this.CF = 0;
+                            this.aspa = 0;
                         }
                         else
                         {
                             renderBrush = new SolidColorBrush(Colors.Green);
                             renderPen = new Pen(new SolidColorBrush(Colors.DarkGreen), 5);
-                            this.CF = 0;
+                            this.aspa = 0;
                         }
             }
 
@@ -937,7 +937,7 @@ namespace Piramide
                 // Some arbitrary drawing implements.
                 //render ellipse
                 drawingContext.DrawEllipse(renderBrush, renderPen, renderCenter, renderRadius, renderRadius);
-                if (this.CF == 1)//rayas rojas
+                if (this.aspa == 1)//rayas rojas
                 {
                     Point topRight, bottomLeft, topLeft, bottomRight;
                     //lineas rojas
