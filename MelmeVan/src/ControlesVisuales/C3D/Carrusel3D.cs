@@ -25,7 +25,7 @@ namespace MelmeVan.ControlesVisuales.C3D {
         /// Source was set. A forward step shifts the row only after another forward step; a back
         /// step shifts it after a back step or before any step.
         /// </summary>
-        private int lastindex;
+        private int ultimosentido;
         
         /// <summary>
         /// Position in Source of the current step, kept between 0 and Count() - 1 by the two
@@ -111,7 +111,7 @@ namespace MelmeVan.ControlesVisuales.C3D {
             int longitud = Math.Min(_source.Count(), numcentro);
             indice = 0;
             // The new row stands as before any step.
-            lastindex = 0;
+            ultimosentido = 0;
             for (int j = 0; (j < paneles.Length); j = (j + 1)) {
                 paneles[j].SetValue(Viewport2DVisual3D.VisualProperty, null);
             }
@@ -258,7 +258,7 @@ namespace MelmeVan.ControlesVisuales.C3D {
             // With an empty Source, Count() - 1 is -1 and nothing happens.
             if ((indice < (_source.Count() - 1))) {
                 indice = (indice + 1);
-                if ((lastindex > 0)) {
+                if ((ultimosentido > 0)) {
                     this.ActualizaSiguienteVentana();
                 }
                 ImageTrophy trofeo = null;
@@ -277,7 +277,7 @@ namespace MelmeVan.ControlesVisuales.C3D {
                     trofeo.Delante = false;
                 }
                 this.ActualizaVentanas();
-                lastindex = 1;
+                ultimosentido = 1;
                 // uiSpin0 slides the centre panel in from x -1.6, the vpR3 position, over 0.3 s.
                 System.Windows.Media.Animation.Storyboard storyboard = (this.GridBase.Resources["uiSpin0"] as System.Windows.Media.Animation.Storyboard);
                 storyboard.Begin();
@@ -287,7 +287,7 @@ namespace MelmeVan.ControlesVisuales.C3D {
         public void TransicionAnterior() {
             if ((this.indice > 0)) {
                 this.indice = (indice - 1);
-                if ((lastindex <= 0)) {
+                if ((ultimosentido <= 0)) {
                     this.ActualizaAnteriorVentana();
                 }
                 ImageTrophy trofeo = null;
@@ -304,7 +304,7 @@ namespace MelmeVan.ControlesVisuales.C3D {
                     trofeo.Delante = true;
                 }
                 this.ActualizaVentanas();
-                lastindex = -1;
+                ultimosentido = -1;
                 // uiSpin1 slides the centre panel in from x 1.6, the vpR5 position.
                 System.Windows.Media.Animation.Storyboard storyboard = (this.GridBase.Resources["uiSpin1"] as System.Windows.Media.Animation.Storyboard);
                 storyboard.Begin();
