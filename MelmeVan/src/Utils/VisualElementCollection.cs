@@ -26,8 +26,8 @@ namespace MelmeVan.Utils {
             }
         }
         
-        public void Unload(System.Windows.UIElement i) {
-            Creador.UnloadElement(i);
+        public void Unload(System.Windows.UIElement elemento) {
+            Creador.UnloadElement(elemento);
         }
         
         public int Count() {

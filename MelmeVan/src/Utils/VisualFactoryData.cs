@@ -15,7 +15,7 @@ namespace MelmeVan.Utils {
     /// </summary>
     public interface IVisualFactory {
         
-        void UnloadElement(System.Windows.UIElement data);
+        void UnloadElement(System.Windows.UIElement elemento);
         
         System.Windows.UIElement LoadElement(VisualFactoryData data);
     }

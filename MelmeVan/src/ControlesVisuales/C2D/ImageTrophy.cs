@@ -59,8 +59,8 @@ namespace MelmeVan.ControlesVisuales.C2D {
         /// <summary>
         /// Drops the picture of an element leaving the carousel; null is ignored.
         /// </summary>
-        public void UnloadElement(UIElement data) {
-            ImageTrophy trofeo = data as ImageTrophy;
+        public void UnloadElement(UIElement elemento) {
+            ImageTrophy trofeo = elemento as ImageTrophy;
             if ((trofeo != null)) {
                 trofeo.imagen.Source = null;
             }
