@@ -153,8 +153,7 @@ namespace SeleccionParque
                 nombres.Add(a);
             }
 
-            int rgrs = nomRest.Count;
-            int cont = Math.Min(rgrs, 7);
+            int cont = Math.Min(nomRest.Count, 7);
 
             if(nomRest.Count>7) parque.more.IsEnabled = true;
 
@@ -211,8 +210,7 @@ namespace SeleccionParque
                 avatares.Add(a);
             }
 
-            int rgrs = avatRest.Count;
-            int cont = Math.Min(rgrs, 7);
+            int cont = Math.Min(avatRest.Count, 7);
 
             for (int i = 0; i < cont; i++, pos++)
             {
