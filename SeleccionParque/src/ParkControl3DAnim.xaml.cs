@@ -62,19 +62,9 @@ namespace SeleccionParque
             parque.C6.MouseDown += new MouseButtonEventHandler(Rest6_MouseDown);
             parque.C7.MouseDown += new MouseButtonEventHandler(Rest7_MouseDown);
 
-            Canvas c1 = parque.C1;
-            Canvas c2 = parque.C2;
-            Canvas c3 = parque.C3;
-            Canvas c4 = parque.C4;
-            Canvas c5 = parque.C5;
-            Canvas c6 = parque.C6;
-            Canvas c7 = parque.C7;
-
-            Visibility vis = Visibility.Hidden;
-
             // Slots start hidden; hidden elements take no mouse input, so a slot can only be
             // tapped once Avatares has shown it with a picture.
-            c7.Visibility = c1.Visibility = c2.Visibility = c3.Visibility = c4.Visibility = c5.Visibility = c6.Visibility = vis;
+            parque.C7.Visibility = parque.C1.Visibility = parque.C2.Visibility = parque.C3.Visibility = parque.C4.Visibility = parque.C5.Visibility = parque.C6.Visibility = Visibility.Hidden;
 
 
 
