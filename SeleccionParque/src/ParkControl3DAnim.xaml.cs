@@ -292,29 +292,24 @@ namespace SeleccionParque
             parque.C7.Visibility = Visibility.Hidden;
 
             List<string> final = new List<string>();
-            int c = 0;
 
             for (int i = 7; i < nombres.Count; i++)
             {
                 final.Add(nombres[i]);
-                c++;
             }
 
             // Nombres and Avatares replace the stored lists with this tail, so their indexes start
             // again at 0.
             Nombres(final);
             final.Clear();
-            c = 0;
 
             for (int i = 7; i < avatares.Count; i++)
             {
                 final.Add(avatares[i]);
-                c++;
             }
 
             Avatares(final);
             final = null;
-            c = 0;
 
             // Set after Nombres, which may have enabled the button for a tail longer than seven.
             parque.more.IsEnabled = false;
