@@ -138,12 +138,10 @@ namespace MelmeVan.ControlesVisuales.C3D {
             V8 = (vpR8.GetValue(Viewport2DVisual3D.VisualProperty) as UIElement);
             VPOS = null;
             this.ActualizaVentanas();
-            ImageTrophy trofeo = null;
             // Every loaded element must be an ImageTrophy, or this cast and the ones in the
             // transitions throw.
             if ((this.V4 != null)) {
-                trofeo = ((ImageTrophy)(V4));
-                trofeo.Delante = true;
+                ((ImageTrophy)V4).Delante = true;
             }
         }
         
@@ -261,20 +259,16 @@ namespace MelmeVan.ControlesVisuales.C3D {
                 if ((ultimosentido > 0)) {
                     this.ActualizaSiguienteVentana();
                 }
-                ImageTrophy trofeo = null;
                 // Only slots 3, 4 and 5 have Delante changed here; the others keep their previous
                 // value.
                 if ((this.V4 != null)) {
-                    trofeo = ((ImageTrophy)(V4));
-                    trofeo.Delante = false;
+                    ((ImageTrophy)V4).Delante = false;
                 }
                 if ((this.V3 != null)) {
-                    trofeo = ((ImageTrophy)(this.V3));
-                    trofeo.Delante = true;
+                    ((ImageTrophy)this.V3).Delante = true;
                 }
                 if ((this.V5 != null)) {
-                    trofeo = ((ImageTrophy)(this.V5));
-                    trofeo.Delante = false;
+                    ((ImageTrophy)this.V5).Delante = false;
                 }
                 this.ActualizaVentanas();
                 ultimosentido = 1;
@@ -290,18 +284,14 @@ namespace MelmeVan.ControlesVisuales.C3D {
                 if ((ultimosentido <= 0)) {
                     this.ActualizaAnteriorVentana();
                 }
-                ImageTrophy trofeo = null;
                 if ((this.V5 != null)) {
-                    trofeo = ((ImageTrophy)(this.V5));
-                    trofeo.Delante = false;
+                    ((ImageTrophy)this.V5).Delante = false;
                 }
                 if ((this.V3 != null)) {
-                    trofeo = ((ImageTrophy)(this.V3));
-                    trofeo.Delante = false;
+                    ((ImageTrophy)this.V3).Delante = false;
                 }
                 if ((this.V4 != null)) {
-                    trofeo = ((ImageTrophy)(this.V4));
-                    trofeo.Delante = true;
+                    ((ImageTrophy)this.V4).Delante = true;
                 }
                 this.ActualizaVentanas();
                 ultimosentido = -1;
