@@ -255,7 +255,7 @@ namespace Usuarios
             // game has no time yet: 0, which no saved game has.
             if (ds.TablaDatosJuegos.Rows.Count == 0)
                 return 0;
-            baseDataDataSet.TablaDatosJuegosRow q = (baseDataDataSet.TablaDatosJuegosRow)ds.TablaDatosJuegos[0];
+            baseDataDataSet.TablaDatosJuegosRow q = ds.TablaDatosJuegos[0];
             return q.Tiempo;
         }
 
