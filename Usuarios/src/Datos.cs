@@ -62,8 +62,7 @@ namespace Usuarios
             System.Data.DataRow[] tablas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
             if (tablas.Length > 0)
             {
-                baseDataDataSet.TablaUsersRow q = (baseDataDataSet.TablaUsersRow)tablas[0];
-                return q.ID;
+                return ((baseDataDataSet.TablaUsersRow)tablas[0]).ID;
             }
             else
             {
@@ -78,8 +77,7 @@ namespace Usuarios
             System.Data.DataRow[] tablas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
             if (tablas.Length > 0)
             {
-                baseDataDataSet.TablaUsersRow q = (baseDataDataSet.TablaUsersRow)tablas[0];
-                return q.Imagen;
+                return ((baseDataDataSet.TablaUsersRow)tablas[0]).Imagen;
             }
             else
             {
@@ -255,8 +253,7 @@ namespace Usuarios
             // game has no time yet: 0, which no saved game has.
             if (ds.TablaDatosJuegos.Rows.Count == 0)
                 return 0;
-            baseDataDataSet.TablaDatosJuegosRow q = ds.TablaDatosJuegos[0];
-            return q.Tiempo;
+            return ds.TablaDatosJuegos[0].Tiempo;
         }
 
         public string[] Juegosjugados(string nombreact)
@@ -279,8 +276,7 @@ namespace Usuarios
                     }
                 }
             }
-            string[] q = juegos.ToArray();
-            return q;
+            return juegos.ToArray();
         }
 
         public long[] Puntoslogrados(string juego, int lvl)
