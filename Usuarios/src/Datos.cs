@@ -146,7 +146,7 @@ namespace Usuarios
         {
             // The ID is read before any row is deleted. EncuentraIDNombre throws for an unknown
             // name, so nothing gets marked for deletion in that case.
-            long q = EncuentraIDNombre(nombrequit);
+            long idUsuario = EncuentraIDNombre(nombrequit);
             foreach (baseDataDataSet.TablaUsersRow row in ds.TablaUsers)
             {
                 if (row.Nombre == nombrequit)
@@ -158,7 +158,7 @@ namespace Usuarios
             // Rows that were never filled stay in the database.
             foreach (baseDataDataSet.TablaUserLogrosRow row in ds.TablaUserLogros)
             {
-                if (row.IDUser == q)
+                if (row.IDUser == idUsuario)
                 {
                     row.Delete();
                 }
@@ -189,8 +189,8 @@ namespace Usuarios
         //devuelve 1 si te da el logro, devuelve 0 si ya lo tenia
         public int AñadeLogro(string nombre, long logro)
         {
-            long q = EncuentraIDNombre(nombre);
-            baseDataDataSet.TablaUsersRow fila1 = ds.TablaUsers.FindByID(q);
+            long idUsuario = EncuentraIDNombre(nombre);
+            baseDataDataSet.TablaUsersRow fila1 = ds.TablaUsers.FindByID(idUsuario);
             baseDataDataSet.TablaLogrosRow fila2 = ds.TablaLogros.FindByID(logro);
             // The composite key of user ID and achievement ID keeps a user from receiving the same
             // achievement twice. The achievement must already be loaded in TablaLogros, or fila2
@@ -311,11 +311,11 @@ namespace Usuarios
         public List<string> ListaLastUsers()
         {
             List<string> previoUsers = new List<string>();
-            int q = ds.TablaUsers.Count;
+            int total = ds.TablaUsers.Count;
             // The first three rows in the table's current order are skipped. With fewer than four
             // users the list is empty. The order depends on which fill ran last, for example
             // RellenaTablaporPuntos.
-            for (int i = 3; i < q; i++)
+            for (int i = 3; i < total; i++)
             {
                 previoUsers.Add(ds.TablaUsers[i].Nombre);
             }
@@ -325,10 +325,10 @@ namespace Usuarios
         public List<string> ListaLastAvatars()
         {
             List<string> previoAvatar = new List<string>();
-            int q = ds.TablaUsers.Count;
+            int total = ds.TablaUsers.Count;
             // This uses the same skip-three rule as ListaLastUsers, so avatars line up with names
             // by index.
-            for (int i = 3; i < q; i++)
+            for (int i = 3; i < total; i++)
             {
                 previoAvatar.Add(ds.TablaUsers[i].Imagen);
             }
@@ -342,12 +342,12 @@ namespace Usuarios
             System.Data.DataRow[] tablas = ds.TablaHistoricoDatos.Select(ds.TablaHistoricoDatos.NombreColumn.ColumnName + "= '" + Escapa(nomb) + "'");
             foreach(System.Data.DataRow t in tablas)
             {
-                baseDataDataSet.TablaHistoricoDatosRow q = (baseDataDataSet.TablaHistoricoDatosRow)t;
+                baseDataDataSet.TablaHistoricoDatosRow fila = (baseDataDataSet.TablaHistoricoDatosRow)t;
                 // Only the last ten matching weights are kept, oldest first: Select returns them in
                 // ID order, the order they were saved.
                 if (k >= tablas.Length - 10)
                 {
-                    pesos.Add(q.Peso);
+                    pesos.Add(fila.Peso);
                 }
                 k++;
             }
