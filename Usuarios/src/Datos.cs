@@ -59,10 +59,10 @@ namespace Usuarios
         {
             // This searches only the rows already loaded into ds.TablaUsers, so a fill method must
             // run first. When several rows share the name, the first one wins.
-            System.Data.DataRow[] tablas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
-            if (tablas.Length > 0)
+            System.Data.DataRow[] filas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
+            if (filas.Length > 0)
             {
-                return ((baseDataDataSet.TablaUsersRow)tablas[0]).ID;
+                return ((baseDataDataSet.TablaUsersRow)filas[0]).ID;
             }
             else
             {
@@ -74,10 +74,10 @@ namespace Usuarios
         //duelve el avatar de un usuario dado su nombre
         public string EncuentraAvatarNombre(string nombre)
         {
-            System.Data.DataRow[] tablas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
-            if (tablas.Length > 0)
+            System.Data.DataRow[] filas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
+            if (filas.Length > 0)
             {
-                return ((baseDataDataSet.TablaUsersRow)tablas[0]).Imagen;
+                return ((baseDataDataSet.TablaUsersRow)filas[0]).Imagen;
             }
             else
             {
@@ -88,8 +88,8 @@ namespace Usuarios
         //comprueba si existe usuario con nombre dado
         public int BuscaNom(string nombre)
         {
-            System.Data.DataRow[] tablas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
-            return tablas.Length;
+            System.Data.DataRow[] filas = ds.TablaUsers.Select(ds.TablaUsers.NombreColumn.ColumnName + " = '" + Escapa(nombre) + "'");
+            return filas.Length;
         }
 
         public void RellenaTabla()
@@ -339,13 +339,13 @@ namespace Usuarios
         {
             List<long> pesos = new List<long>();
             int k = 0;
-            System.Data.DataRow[] tablas = ds.TablaHistoricoDatos.Select(ds.TablaHistoricoDatos.NombreColumn.ColumnName + "= '" + Escapa(nomb) + "'");
-            foreach(System.Data.DataRow t in tablas)
+            System.Data.DataRow[] filas = ds.TablaHistoricoDatos.Select(ds.TablaHistoricoDatos.NombreColumn.ColumnName + "= '" + Escapa(nomb) + "'");
+            foreach(System.Data.DataRow t in filas)
             {
                 baseDataDataSet.TablaHistoricoDatosRow fila = (baseDataDataSet.TablaHistoricoDatosRow)t;
                 // Only the last ten matching weights are kept, oldest first: Select returns them in
                 // ID order, the order they were saved.
-                if (k >= tablas.Length - 10)
+                if (k >= filas.Length - 10)
                 {
                     pesos.Add(fila.Peso);
                 }
