@@ -17,15 +17,15 @@ namespace Graficas
 
 
         /// <summary>
-        /// Builds one tab per name in numgames and then subscribes to tab changes, so the chart
+        /// Builds one tab per name in nombresjuegos and then subscribes to tab changes, so the chart
         /// built during setup is never placed until the first selection change.
         /// </summary>
-        public Grafo(String[] numgames)
+        public Grafo(String[] nombresjuegos)
         {
             InitializeComponent();
-            ng = numgames;
+            ng = nombresjuegos;
             dat = new Datos();
-            Inicializar(numgames);
+            Inicializar(nombresjuegos);
             tabs.SelectionChanged += new SelectionChangedEventHandler(tabs_SelectionChanged);
         }
 
@@ -47,40 +47,40 @@ namespace Graficas
             
 
         }
-        private void Inicializar(String[] numgames)
+        private void Inicializar(String[] nombresjuegos)
         {
-            for (int c=0; c<numgames.Length; c++)
+            for (int c=0; c<nombresjuegos.Length; c++)
             {
                 TabItem tb = new TabItem();
                 // Spaces are stripped because a WPF element Name cannot contain them, e.g. "Platos
                 // Saludables" becomes "PlatosSaludables".
-                tb.Name = numgames[c].Replace(" ", "");
-                tb.Header = numgames[c];
+                tb.Name = nombresjuegos[c].Replace(" ", "");
+                tb.Header = nombresjuegos[c];
                 tb.FontSize = 20;
                 // Colours match on the exact game name; any other name keeps the default tab
                 // background.
-                if (numgames[c] == "Piramide")
+                if (nombresjuegos[c] == "Piramide")
                 {
                     tb.Background = Brushes.Beige;
                 }
-                else if(numgames[c] == "Mitos"){
+                else if(nombresjuegos[c] == "Mitos"){
                     tb.Background = Brushes.LightSalmon;
                 }
-                else if (numgames[c] == "Grupos")
+                else if (nombresjuegos[c] == "Grupos")
                 {
                     tb.Background = Brushes.LightSeaGreen;
                 }
-                else if (numgames[c] == "Equivalencias")
+                else if (nombresjuegos[c] == "Equivalencias")
                 {
                     tb.Background = Brushes.Aquamarine;
                 }
-                else if (numgames[c] == "Platos Saludables")
+                else if (nombresjuegos[c] == "Platos Saludables")
                 {
                     tb.Background = Brushes.LightCoral;
                 }
                 // Builds a chart for every tab, but only the last one survives in ucgraph1 and
                 // none is shown here.
-                Sacagraficos(numgames[c]);
+                Sacagraficos(nombresjuegos[c]);
                
                 
                 tabs.Items.Add(tb);
