@@ -92,10 +92,10 @@ namespace Graficas
             }
         }
 
-        public void colorea(Color a, Color b)
+        public void colorea(Color fondoGrafica, Color fondoMarco)
         {
-            ucGraph.FrameBgColor = new SolidColorBrush(b);
-            ucGraph.ChartBgColor = new SolidColorBrush(a);
+            ucGraph.FrameBgColor = new SolidColorBrush(fondoMarco);
+            ucGraph.ChartBgColor = new SolidColorBrush(fondoGrafica);
         }
 
         /// <summary>
