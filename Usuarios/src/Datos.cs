@@ -13,7 +13,7 @@ namespace Usuarios
         public baseDataDataSetTableAdapters.TablaUsersTableAdapter taUsers;
         public baseDataDataSetTableAdapters.TablaUserLogrosTableAdapter taUserLogros;
         public baseDataDataSetTableAdapters.TablaLogrosTableAdapter taLogros;
-        public baseDataDataSetTableAdapters.TablaDatosJuegosTableAdapter taTime;
+        public baseDataDataSetTableAdapters.TablaDatosJuegosTableAdapter taDatosJuegos;
         public baseDataDataSetTableAdapters.TablaHistoricoDatosTableAdapter taHistoric;
 
         public Datos()
@@ -34,7 +34,7 @@ namespace Usuarios
             this.taUsers = new baseDataDataSetTableAdapters.TablaUsersTableAdapter();
             this.taUserLogros = new baseDataDataSetTableAdapters.TablaUserLogrosTableAdapter();
             this.taLogros = new baseDataDataSetTableAdapters.TablaLogrosTableAdapter();
-            this.taTime = new baseDataDataSetTableAdapters.TablaDatosJuegosTableAdapter();
+            this.taDatosJuegos = new baseDataDataSetTableAdapters.TablaDatosJuegosTableAdapter();
             this.taHistoric = new baseDataDataSetTableAdapters.TablaHistoricoDatosTableAdapter();
         }
 
@@ -114,7 +114,7 @@ namespace Usuarios
         
         public void RellenaTablaDatos()
         {
-            taTime.Fill(ds.TablaDatosJuegos);
+            taDatosJuegos.Fill(ds.TablaDatosJuegos);
         }
 
         public void RellenaHistorico()
@@ -181,7 +181,7 @@ namespace Usuarios
             // they point to.
             taUserLogros.Update(ds.TablaUserLogros);
             taUsers.Update(ds.TablaUsers);
-            taTime.Update(ds.TablaDatosJuegos);
+            taDatosJuegos.Update(ds.TablaDatosJuegos);
             taHistoric.Update(ds.TablaHistoricoDatos);
         }
 
@@ -243,12 +243,12 @@ namespace Usuarios
         public void AñadeDatos(long tiempo, string nombreact, string juego, long puntos, long lvl)
         {
             ds.TablaDatosJuegos.AddTablaDatosJuegosRow(nombreact, juego, tiempo, puntos, lvl);
-            taTime.Update(ds.TablaDatosJuegos);
+            taDatosJuegos.Update(ds.TablaDatosJuegos);
         }
 
         public long MejorTiempo(string nombreact, string juego)
         {
-            taTime.FillByUserGameTime(ds.TablaDatosJuegos, nombreact, juego);
+            taDatosJuegos.FillByUserGameTime(ds.TablaDatosJuegos, nombreact, juego);
             // The method takes the first row the query returns. A player with no results for this
             // game has no time yet: 0, which no saved game has.
             if (ds.TablaDatosJuegos.Rows.Count == 0)
@@ -259,7 +259,7 @@ namespace Usuarios
         public string[] Juegosjugados(string nombreact)
         {
             List<string> juegos = new List<string>();
-            baseDataDataSet.TablaDatosJuegosDataTable nomjuegos = taTime.GetDataByUser(nombreact);
+            baseDataDataSet.TablaDatosJuegosDataTable nomjuegos = taDatosJuegos.GetDataByUser(nombreact);
             foreach (baseDataDataSet.TablaDatosJuegosRow row in nomjuegos)
             {
                 // Game names are kept once each, in the order they first appear. For rows A, B, A
@@ -283,7 +283,7 @@ namespace Usuarios
         {
             long[] datos = new long[10];
             List<long> listap = new List<long>();
-            baseDataDataSet.TablaDatosJuegosDataTable puntostb = taTime.GetDataByPuntosJuego(juego, lvl);
+            baseDataDataSet.TablaDatosJuegosDataTable puntostb = taDatosJuegos.GetDataByPuntosJuego(juego, lvl);
             foreach (baseDataDataSet.TablaDatosJuegosRow row in puntostb)
             {
                 listap.Add(row.Puntos);
