@@ -50,17 +50,10 @@ namespace Grupos
         SimpleCircleAdorner _overlayElement;
         Storyboard sb, sb2, sbfin;
         /// <summary>
-        /// The arguments are points, time in seconds and level. GameOver exposes the private
-        /// delegate g, which only this control raises.
+        /// The arguments are points, time in seconds and level.
         /// </summary>
         public delegate void salirjuego(Int64 pnts, Int64 tiempo, Int64 level);
-        private salirjuego g;
-
-        public event salirjuego GameOver
-	    {
-            add          { g += value; }
-            remove       { g -= value; }
-	    }
+        public event salirjuego GameOver;
         
 
         public GruposAlim()
@@ -556,8 +549,8 @@ namespace Grupos
 
         private void btFin_Click(object sender, RoutedEventArgs e)
         {
-            if (g != null)
-                g(PUNTOS, penal, lvl);
+            if (GameOver != null)
+                GameOver(PUNTOS, penal, lvl);
         }
 
         private void Abandonar_Click(object sender, RoutedEventArgs e)
@@ -574,8 +567,8 @@ namespace Grupos
                 // and -1. Finishing reports the net points and the total seconds. The clock only
                 // exists once a level is picked.
                 if (timerpena != null) timerpena.Stop();
-                if (g != null)
-                    g(-25, -1, lvl);
+                if (GameOver != null)
+                    GameOver(-25, -1, lvl);
             }
 
         }
@@ -583,8 +576,8 @@ namespace Grupos
         private void Volvercocina_Click(object sender, RoutedEventArgs e)
         {
             if (timerpena != null) timerpena.Stop();
-            if (g != null)
-                g(0, -1, lvl);
+            if (GameOver != null)
+                GameOver(0, -1, lvl);
         }
         void flag_OK(int msg)
         {
