@@ -246,15 +246,15 @@ namespace Grupos
            
             _startPoint = e.GetPosition(MyCanvas);
             _startPoint2 = e.GetPosition(Panel);
-            int flag;
+            int dentro;
 
             // A press starts a drag only inside this strip around the column of foods at Left 200.
             // A press anywhere else never picks anything up.
             if (_startPoint.X > 150 && _startPoint.X < 250 && _startPoint.Y > 65 && _startPoint.Y < 550)
-                flag = 1;
+                dentro = 1;
             else
-                flag = 0;
-            if (flag == 1)
+                dentro = 0;
+            if (dentro == 1)
             {
                 if (Im1.IsMouseOver)
                 {
@@ -347,7 +347,7 @@ namespace Grupos
             _overlayElement.LeftOffset = d.X - _startPoint2.X;
             _overlayElement.TopOffset = d.Y - _startPoint2.Y;
 
-            bool flag = false;
+            bool encontrado = false;
 
             // The first entry whose element is under the pointer wins, and group 0 means no
             // target.
@@ -358,11 +358,11 @@ namespace Grupos
                     puedesoltar = true;
                     _overlayElement.color(1);
                     group = item.Value;
-                    flag = true;
+                    encontrado = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!encontrado)
             {
                 puedesoltar = false;
                 _overlayElement.color(0);
