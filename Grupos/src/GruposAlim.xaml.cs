@@ -43,7 +43,7 @@ namespace Grupos
         Dictionary<UIElement, long> objOver = new Dictionary<UIElement, long>();
         bool puedesoltar = false;
         bool sipulsado = false;
-        Point _startPoint,_startPoint2, CurrentPosition;
+        Point _startPoint,_startPointPanel, CurrentPosition;
         double _originalLeft, _originalTop;
         bool _isDown, _isDragging;
         UIElement _originalElement;
@@ -245,7 +245,7 @@ namespace Grupos
             flagtime = 1;
            
             _startPoint = e.GetPosition(MyCanvas);
-            _startPoint2 = e.GetPosition(Panel);
+            _startPointPanel = e.GetPosition(Panel);
             int dentro;
 
             // A press starts a drag only inside this strip around the column of foods at Left 200.
@@ -343,9 +343,9 @@ namespace Grupos
         private void DragMoved(object sender, MouseEventArgs e)
         {
             CurrentPosition = Mouse.GetPosition(MyCanvas);
-            Point d = Mouse.GetPosition(Panel);
-            _overlayElement.LeftOffset = d.X - _startPoint2.X;
-            _overlayElement.TopOffset = d.Y - _startPoint2.Y;
+            Point currentPositionPanel = Mouse.GetPosition(Panel);
+            _overlayElement.LeftOffset = currentPositionPanel.X - _startPointPanel.X;
+            _overlayElement.TopOffset = currentPositionPanel.Y - _startPointPanel.Y;
 
             bool encontrado = false;
 
