@@ -48,7 +48,7 @@ namespace Grupos
         bool _isDown, _isDragging;
         UIElement _originalElement;
         SimpleCircleAdorner _overlayElement;
-        Storyboard sb, sb2, sbfin;
+        Storyboard sb, sbinicio, sbfin;
         /// <summary>
         /// The arguments are points, time in seconds and level.
         /// </summary>
@@ -65,8 +65,8 @@ namespace Grupos
         private void sb_Completed(object sender, EventArgs e)
         {
         // Runs once the level panel has faded, bringing in the clock and the hit counter.
-        sb2 = (Storyboard)this.FindResource("Inicio");
-        sb2.Begin();
+        sbinicio = (Storyboard)this.FindResource("Inicio");
+        sbinicio.Begin();
         }
 
         private void btfacil_MouseDown(object sender, MouseButtonEventArgs e)
