@@ -24,7 +24,7 @@ namespace Grupos
         private Canvas MyCanvas;
         string basePath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
         DispatcherTimer timerpena;
-        int Q, lvl,fallo;
+        int indice, lvl,fallo;
         Random r;
         /// <summary>
         /// t and m are the clock's seconds and minutes, and penal is the total seconds. group is
@@ -505,8 +505,8 @@ namespace Grupos
                 if (rows == 0)
                     break;
 
-                Q = r.Next(0, rows);//NÚMERO DE FILAS UTILIZADAS AL RANDOM
-                filaC = (dbComidaDataSet.TablaAlimentosRow)filtrado[Q];//El alimento a insertar
+                indice = r.Next(0, rows);//NÚMERO DE FILAS UTILIZADAS AL RANDOM
+                filaC = (dbComidaDataSet.TablaAlimentosRow)filtrado[indice];//El alimento a insertar
 
                     switch (i)
                      {
