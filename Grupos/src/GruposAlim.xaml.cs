@@ -593,7 +593,7 @@ namespace Grupos
         {
             SolidColorBrush renderBrush;
             Pen renderPen,renderPen2;
-            int CF;
+            int cruces;
             Rectangle _child;
             double _leftOffset;
             double _topOffset;
@@ -624,7 +624,7 @@ namespace Grupos
                 {
                     renderBrush = new SolidColorBrush(Colors.Red);
                     renderPen = new Pen(new SolidColorBrush(Colors.DarkRed), 5);
-                    CF = 0;
+                    cruces = 0;
                 }
                 else
                     if (lvlcolor == -1)
@@ -632,19 +632,19 @@ namespace Grupos
                         renderBrush = new SolidColorBrush(Colors.Red);
                         renderPen = new Pen(new SolidColorBrush(Colors.Red), 0.1);
                         renderPen2 = new Pen(new SolidColorBrush(Colors.Red), 3);
-                        CF = 1;
+                        cruces = 1;
                     }
                     else if (lvlcolor == -2)
                     {
                         renderBrush = new SolidColorBrush(Colors.Blue);
                         renderPen = new Pen(new SolidColorBrush(Colors.Blue), 5);
-                        CF = 0;
+                        cruces = 0;
                     }
                     else
                     {
                         renderBrush = new SolidColorBrush(Colors.Green);
                         renderPen = new Pen(new SolidColorBrush(Colors.DarkGreen), 5);
-                        CF = 0;
+                        cruces = 0;
                     }
             }
             protected override void OnRender(DrawingContext drawingContext)
@@ -665,7 +665,7 @@ namespace Grupos
                 //CRUCES
 
                 drawingContext.DrawEllipse(renderBrush, renderPen, centerOfAlim, opacityAdjusedRadius, opacityAdjusedRadius);//PINTAR ELIPSE
-                if (CF == 1)//PINTAR CRUCESS
+                if (cruces == 1)//PINTAR CRUCESS
                 {
                     drawingContext.DrawLine(renderPen2, TRv, BLv);
                     drawingContext.DrawLine(renderPen2, TLv, BRv);
