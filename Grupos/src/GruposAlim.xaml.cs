@@ -651,7 +651,7 @@ namespace Grupos
             {
                 Rect dragRect = new Rect(AdornedElement.DesiredSize);
                 renderBrush.Opacity = 0.30;
-                double opacityAdjusedRadius = 30; //ANCHURA ELIPSE
+                double radio = 30; //ANCHURA ELIPSE
                 Point centerOfAlim = new Point();
                 // The centre is half the element size, so a 100x60 food gives (50, 30).
                 centerOfAlim.X = (dragRect.TopRight.X - dragRect.TopLeft.X) / 2;
@@ -664,7 +664,7 @@ namespace Grupos
                 Point BRv = new Point(dragRect.BottomRight.X, dragRect.BottomRight.Y);
                 //CRUCES
 
-                drawingContext.DrawEllipse(renderBrush, renderPen, centerOfAlim, opacityAdjusedRadius, opacityAdjusedRadius);//PINTAR ELIPSE
+                drawingContext.DrawEllipse(renderBrush, renderPen, centerOfAlim, radio, radio);//PINTAR ELIPSE
                 if (cruces == 1)//PINTAR CRUCESS
                 {
                     drawingContext.DrawLine(renderPen2, TRv, BLv);
