@@ -592,7 +592,7 @@ namespace Grupos
         public class SimpleCircleAdorner : Adorner
         {
             SolidColorBrush renderBrush;
-            Pen renderPen,renderPen2;
+            Pen renderPen,renderPenCruces;
             int cruces;
             Rectangle _child;
             double _leftOffset;
@@ -631,7 +631,7 @@ namespace Grupos
                     {
                         renderBrush = new SolidColorBrush(Colors.Red);
                         renderPen = new Pen(new SolidColorBrush(Colors.Red), 0.1);
-                        renderPen2 = new Pen(new SolidColorBrush(Colors.Red), 3);
+                        renderPenCruces = new Pen(new SolidColorBrush(Colors.Red), 3);
                         cruces = 1;
                     }
                     else if (lvlcolor == -2)
@@ -667,8 +667,8 @@ namespace Grupos
                 drawingContext.DrawEllipse(renderBrush, renderPen, centerOfAlim, radio, radio);//PINTAR ELIPSE
                 if (cruces == 1)//PINTAR CRUCESS
                 {
-                    drawingContext.DrawLine(renderPen2, TRv, BLv);
-                    drawingContext.DrawLine(renderPen2, TLv, BRv);
+                    drawingContext.DrawLine(renderPenCruces, TRv, BLv);
+                    drawingContext.DrawLine(renderPenCruces, TLv, BRv);
                 }
             }
             protected override Size MeasureOverride(Size constraint)
