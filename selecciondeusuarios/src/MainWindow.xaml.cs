@@ -351,7 +351,7 @@ namespace selecciondeusuarios
                 // BMI is weight in kg over height in metres squared, for example 45 kg and 150 cm
                 // give 45 / (1.5 × 1.5) = 20.0. A stored height of 0 gives float infinity or NaN
                 // rather than an exception.
-                IMC = (float)peso / (mm * mm);
+                IMC = peso / (mm * mm);
                 tbIMC.Text = "IMC = " + IMC.ToString("#0.0");
                 if (row.Sexo == "Hombre")
                 {

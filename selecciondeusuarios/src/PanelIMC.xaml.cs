@@ -107,7 +107,7 @@ namespace selecciondeusuarios
                         tbniu.Foreground = new SolidColorBrush(Colors.White);
                         //Cuando tengo todos los datos, calculo el imc
                         tbniu.Text = "DATOS ACTUALIZADOS";
-                        float alturam = (float)_altura / 100;
+                        float alturam = _altura / 100;
                         IMClocal = (_peso / (alturam * alturam));
                         myIMC.Value = IMClocal;
                         coloreatextbox(IMClocal);
