@@ -14,7 +14,6 @@ namespace selecciondeusuarios
         //La animación que hace el peso debe basarse en un peso máx de 150kg, máxima rotación de 85 lados en cada sentido
         public void LanzAnimation(int peso)
         {
-            sb = new Storyboard();
             //Decido el valor al que girar, según el valor medible
             int rot;
             // Clamped before scaling, so integer maths maps 0–150 kg onto -85..85 degrees.

@@ -129,8 +129,7 @@ namespace selecciondeusuarios
         {
             // Next(0, 7) returns 0 to 6, so the default branch of cambiaboc is never reached from
             // here.
-            int qu=r.Next(0,7);
-            cambiaboc(qu);
+            cambiaboc(r.Next(0,7));
             // index holds how many podium places Mostrar filled, from 0 to 3. With 0 no balloon
             // shows, with 1 only the first, with 2 they alternate, and with 3 they cycle through
             // all three.
@@ -208,9 +207,7 @@ namespace selecciondeusuarios
         //función de paso de datos al bocadillo
         private void cambiaboc (int Qu)
         {
-            int i = Qu;
-
-            switch (i)
+            switch (Qu)
             {
                 case 0: TbP1.Text = "¡Pulsa sobre mí para jugar!";
                         TbP2.Text = "¡Pulsa sobre mí para jugar!";
@@ -292,9 +289,7 @@ namespace selecciondeusuarios
             nsq.Nombre = nombre;
             nsq.Imagen = new BitmapImage(new Uri(basePath + "\\Recursos\\" + fuente));
 
-            int c = pos;
-
-            switch (c)
+            switch (pos)
             {
                 case 1:
                     P1.Nombre = nsq.Nombre;
@@ -318,11 +313,9 @@ namespace selecciondeusuarios
         // función que saca los datos del personaje
         public void sacadatos(object sender, MouseButtonEventArgs e)
         {
-            Personaje auxiliar = new Personaje();
-
             // The cast throws if the event source is not a Personaje, so this handler must only be
             // attached to Personaje controls.
-            auxiliar = (Personaje)e.Source;
+            Personaje auxiliar = (Personaje)e.Source;
             Mipj.Nombre = auxiliar.Nombre;
             Mipj.Imagen = auxiliar.Imagen;
 
@@ -815,14 +808,11 @@ namespace selecciondeusuarios
         /// <returns>cadena formateada en minutos y segundos</returns>
         private string mejortiempoAformato(long mt)
         {
-            string aux;
             // This formats seconds as mm:ss, for example 125 gives "02:05". Minutes are not
             // wrapped, so 3725 gives "62:05".
             long seg = mt % 60;
 
-           aux = (mt / 60).ToString("D2") + ":" + seg.ToString("D2");
-
-            return aux;
+            return (mt / 60).ToString("D2") + ":" + seg.ToString("D2");
         }
 
         // calculadora del IMC
@@ -866,8 +856,7 @@ namespace selecciondeusuarios
         // botón de PanelEstadísticas
         private void btEstadisticas_Click(object sender, RoutedEventArgs e)
         {
-            Datos d = dat;
-            estadisticaspanel = new PanelEstadisticas(Mipj.Imagen, Mipj.Nombre,d);
+            estadisticaspanel = new PanelEstadisticas(Mipj.Imagen, Mipj.Nombre,dat);
             estadisticaspanel.listoclickest += new PanelEstadisticas.estadisticaslisto(estadisticaspanel_listoclickest);
             PanelsControl.Content = estadisticaspanel;
         }
