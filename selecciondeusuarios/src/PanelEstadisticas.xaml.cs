@@ -19,14 +19,14 @@ namespace selecciondeusuarios {
     /// </summary>
     public partial class PanelEstadisticas : System.Windows.Controls.UserControl {
 
-        public PanelEstadisticas(System.Windows.Media.Imaging.BitmapImage imagen,string aux,Datos dat)
+        public PanelEstadisticas(System.Windows.Media.Imaging.BitmapImage imagen,string nombre,Datos dat)
         {
             // Must run first, because the named elements used below are only created here.
             this.InitializeComponent();
             ImPJ2.Source = imagen;
-            Nombrepjest.Text = aux;
+            Nombrepjest.Text = nombre;
             // The shown name is also the key for looking up the games played.
-            string[] juegos = dat.Juegosjugados(aux);
+            string[] juegos = dat.Juegosjugados(nombre);
             var G = new Graficas.Grafo(juegos);
             MasterGrafo.Content = G;
             // Copies the size set on MasterGrafo. If it has no Width or Height, NaN is copied and
