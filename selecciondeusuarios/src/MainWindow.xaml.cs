@@ -338,13 +338,13 @@ namespace selecciondeusuarios
                 // This overwrites the altura and peso fields that the new-profile wizard also
                 // uses, so the IMC panel always opens with the values of the player loaded last.
                 altura = row.Altura;
-                float mm = row.Altura / 100.0f;
+                float alturam = row.Altura / 100.0f;
                 peso = row.Peso;
 
                 // BMI is weight in kg over height in metres squared, for example 45 kg and 150 cm
                 // give 45 / (1.5 × 1.5) = 20.0. A stored height of 0 gives float infinity or NaN
                 // rather than an exception.
-                IMC = peso / (mm * mm);
+                IMC = peso / (alturam * alturam);
                 tbIMC.Text = "IMC = " + IMC.ToString("#0.0");
                 if (row.Sexo == "Hombre")
                 {
@@ -716,7 +716,7 @@ namespace selecciondeusuarios
         private void RelojTiempos_MouseDown(object sender, MouseButtonEventArgs e)
         {
             TiemposPanel.Children.Clear();
-            string[] apk;
+            string[] juegos;
 
             // An empty bold TextBlock comes first in the list, above the game rows.
             TextBlock Meses = new TextBlock();
@@ -725,10 +725,10 @@ namespace selecciondeusuarios
             Meses.MinWidth = 100;
             TiemposPanel.Children.Add(Meses);
 
-            apk = dat.Juegosjugados(Mipj.Nombre);
+            juegos = dat.Juegosjugados(Mipj.Nombre);
             try
             {
-                foreach (string tab in apk)
+                foreach (string tab in juegos)
                 {
                     Meses = new TextBlock();
                     Meses.TextAlignment = System.Windows.TextAlignment.Left;
