@@ -63,10 +63,10 @@ namespace selecciondeusuarios
         public int flag = 0;
 
         /// <summary>
-        /// t is the step of the new-profile wizard: 0 name, 1 age, 2 sex, 3 height, 4 weight, 5
+        /// paso is the step of the new-profile wizard: 0 name, 1 age, 2 sex, 3 height, 4 weight, 5
         /// finished. Each valid answer moves it on by one.
         /// </summary>
-        float IMC; string sex = ""; int edad; int t = 0;
+        float IMC; string sex = ""; int edad; int paso = 0;
         string nombre = "";
 
         // Variable del teclado
@@ -416,9 +416,9 @@ namespace selecciondeusuarios
 
             story = (Storyboard)FindResource("efectomaquina");
 
-            // Each OK from the keyboard is read according to step t. Invalid input keeps t
+            // Each OK from the keyboard is read according to paso. Invalid input keeps paso
             // unchanged, so the same question is asked again.
-            switch (t)
+            switch (paso)
             {
                 case 0:
                     // Empty input is ignored without any message.
@@ -448,7 +448,7 @@ namespace selecciondeusuarios
                                 Mensaje2.Foreground = Mensaje.Foreground = new SolidColorBrush(Colors.DarkGreen);
                                 Mensaje.Text = "  Hola " + nombre;
                                 Mensaje2.Text = "  ¿Qué edad tienes?";
-                                t += 1;
+                                paso += 1;
                             }
                             else
                             {
@@ -473,7 +473,7 @@ namespace selecciondeusuarios
                         Mensaje.Text = "¿Hombre o mujer?";
                         Mensaje2.Text = "";
                         BorderHyM.Visibility = System.Windows.Visibility.Visible;
-                        t += 1;
+                        paso += 1;
 
                     }
                     catch
@@ -502,7 +502,7 @@ namespace selecciondeusuarios
                         BorderHyM.Visibility = System.Windows.Visibility.Hidden;
                         Mensaje.Text = "¿Cuánto mides?";
                         Mensaje2.Text = "En centímetros";
-                        t += 1;
+                        paso += 1;
                     }
                     else
                     {
@@ -517,7 +517,7 @@ namespace selecciondeusuarios
                         Mensaje2.Foreground = Mensaje.Foreground = new SolidColorBrush(Colors.DarkGreen);
                         Mensaje.Text = "No mientas...";
                         Mensaje2.Text = "¿Cuánto pesas?";
-                        t += 1;
+                        paso += 1;
 
                     }
                     catch
@@ -532,7 +532,7 @@ namespace selecciondeusuarios
                     {
                         peso = System.Int32.Parse(texto);
                         Mensaje.Text = ""; Mensaje2.Text = "";
-                        t += 1;
+                        paso += 1;
                         aux = 1;
 
                     }
@@ -544,7 +544,7 @@ namespace selecciondeusuarios
                         aux = 0;
                     }
                     // The profile is saved and the podium redrawn only when the weight parsed. A
-                    // failed parse leaves t at 4.
+                    // failed parse leaves paso at 4.
                     if (aux == 1)
                     {
                         teclado.desaparece();
@@ -556,9 +556,9 @@ namespace selecciondeusuarios
                         // the second numeric field as 0 for a new profile.
                         dat.AñadeEntrada(nombre, 0, archivo, 0,sex,edad,altura,peso);
                         Mostrar();
-                        // Setting t to 5 sends later OK presses to the default branch, which only
-                        // replays the message animation. Picking an avatar again resets t to 0.
-                        t = 5;
+                        // Setting paso to 5 sends later OK presses to the default branch, which only
+                        // replays the message animation. Picking an avatar again resets paso to 0.
+                        paso = 5;
                         aux = 0;
                     }
                     break;
@@ -580,7 +580,7 @@ namespace selecciondeusuarios
             Mensaje.Text = "  ¡Hola! Bienvenido";
             Mensaje2.Text = "¿Cuál es tu nombre?";
             // Choosing an avatar always restarts the wizard at the name step.
-            t = 0;
+            paso = 0;
 
             // Any source other than Av1 to Av6 falls through to the last avatar. This includes
             // Av7_Copy, which shares this handler.
