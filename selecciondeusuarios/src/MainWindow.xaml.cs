@@ -719,79 +719,79 @@ namespace selecciondeusuarios
             string[] juegos;
 
             // An empty bold TextBlock comes first in the list, above the game rows.
-            TextBlock Meses = new TextBlock();
-            Meses.TextAlignment = System.Windows.TextAlignment.Left;
-            Meses.FontWeight = System.Windows.FontWeights.Bold;
-            Meses.MinWidth = 100;
-            TiemposPanel.Children.Add(Meses);
+            TextBlock NombreJuego = new TextBlock();
+            NombreJuego.TextAlignment = System.Windows.TextAlignment.Left;
+            NombreJuego.FontWeight = System.Windows.FontWeights.Bold;
+            NombreJuego.MinWidth = 100;
+            TiemposPanel.Children.Add(NombreJuego);
 
             juegos = dat.Juegosjugados(Mipj.Nombre);
             try
             {
                 foreach (string tab in juegos)
                 {
-                    Meses = new TextBlock();
-                    Meses.TextAlignment = System.Windows.TextAlignment.Left;
-                    Meses.FontWeight = System.Windows.FontWeights.Bold;
-                    Meses.MinWidth = 100;
-                    TextBlock Datos_Meses = new TextBlock();
-                    Datos_Meses.TextAlignment = System.Windows.TextAlignment.Left;
-                    Datos_Meses.FontWeight = System.Windows.FontWeights.Bold;
-                    Datos_Meses.MinWidth = 100;
+                    NombreJuego = new TextBlock();
+                    NombreJuego.TextAlignment = System.Windows.TextAlignment.Left;
+                    NombreJuego.FontWeight = System.Windows.FontWeights.Bold;
+                    NombreJuego.MinWidth = 100;
+                    TextBlock TiempoJuego = new TextBlock();
+                    TiempoJuego.TextAlignment = System.Windows.TextAlignment.Left;
+                    TiempoJuego.FontWeight = System.Windows.FontWeights.Bold;
+                    TiempoJuego.MinWidth = 100;
 
                     // Only these four game names get a colour. Any other game keeps the default
                     // foreground.
                     if (tab == "Piramide")
                     {
-                        Meses.Foreground = Brushes.Blue;
+                        NombreJuego.Foreground = Brushes.Blue;
                     }
                     if (tab == "Mitos")
                     {
-                        Meses.Foreground = Brushes.Brown;
+                        NombreJuego.Foreground = Brushes.Brown;
                     }
                     if (tab == "Grupos")
                     {
-                        Meses.Foreground = Brushes.Green;
+                        NombreJuego.Foreground = Brushes.Green;
                     }
                     if (tab == "Equivalencias")
                     {
-                        Meses.Foreground = Brushes.Brown;
+                        NombreJuego.Foreground = Brushes.Brown;
                     }
 
 
                     if (tab == "Piramide")
                     {
-                        Datos_Meses.Foreground = Brushes.Blue;
+                        TiempoJuego.Foreground = Brushes.Blue;
                     }
                     if (tab == "Mitos")
                     {
-                        Datos_Meses.Foreground = Brushes.Brown;
+                        TiempoJuego.Foreground = Brushes.Brown;
                     }
                     if (tab == "Grupos")
                     {
-                        Datos_Meses.Foreground = Brushes.Green;
+                        TiempoJuego.Foreground = Brushes.Green;
                     }
                     if (tab == "Equivalencias")
                     {
-                        Datos_Meses.Foreground = Brushes.Brown;
+                        TiempoJuego.Foreground = Brushes.Brown;
                     }
 
                     long miTiempo = dat.MejorTiempo(Mipj.Nombre, tab);
                     string tiempoFormatoMejor = mejortiempoAformato(miTiempo);
 
-                    Meses.Text = tab + ":";
-                    Datos_Meses.Text = tiempoFormatoMejor;
+                    NombreJuego.Text = tab + ":";
+                    TiempoJuego.Text = tiempoFormatoMejor;
                     WrapPanel mWrapPanel = new WrapPanel();
 
-                    // Meses.Height is unset (NaN) at this point, so the panel sizes to its
+                    // NombreJuego.Height is unset (NaN) at this point, so the panel sizes to its
                     // content.
-                    mWrapPanel.Height = Meses.Height;
+                    mWrapPanel.Height = NombreJuego.Height;
                     mWrapPanel.Width = 404;
                     mWrapPanel.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                     TiemposPanel.Children.Add(mWrapPanel);
-                    mWrapPanel.Children.Add(Meses);
+                    mWrapPanel.Children.Add(NombreJuego);
 
-                    mWrapPanel.Children.Add(Datos_Meses);
+                    mWrapPanel.Children.Add(TiempoJuego);
                 }
                 
             }
