@@ -10,7 +10,7 @@ namespace selecciondeusuarios
     {
         private float IMClocal;
         private string _nombre;
-        private int auxtecladillo;
+        private int paso;
         private float _altura;
         private float _peso;
         private int auxiliar;
@@ -69,7 +69,7 @@ namespace selecciondeusuarios
 
         private void btAct_Click(object sender, RoutedEventArgs e)
         {
-            auxtecladillo = 1;
+            paso = 1;
             auxiliar = 0;
             tbniu.Text = "NUEVO PESO";
             //Para introducir nuevos datos, saco el teclado numerico
@@ -80,7 +80,7 @@ namespace selecciondeusuarios
         }
 
         /// <summary>
-        /// auxtecladillo steps through 1 = weight, 2 = height, 0 = finished. In step 0 nothing is
+        /// paso steps through 1 = weight, 2 = height, 0 = finished. In step 0 nothing is
         /// parsed and no case matches, so OK does nothing.
         /// </summary>
         void tecladillo_OKpulsado(string valor)
@@ -89,17 +89,17 @@ namespace selecciondeusuarios
             int val = 0;
             try
             {
-                if (auxtecladillo!=0)
+                if (paso!=0)
                 {
                     val = int.Parse(valor);//Lo paso a int
                 }
-                switch (auxtecladillo)
+                switch (paso)
                 {
                     case 1://Caso peso
                         tbniu.Text = "NUEVA ALTURA";
                         Indicator.LanzAnimation(val);
                         _peso = val;
-                        auxtecladillo = auxtecladillo + 1;
+                        paso = paso + 1;
                         break;
                     case 2:
                         _altura = val;
@@ -112,7 +112,7 @@ namespace selecciondeusuarios
                         myIMC.Value = IMClocal;
                         coloreatextbox(IMClocal);
                         tbtuimc.Text = IMClocal.ToString("#0.0");
-                        auxtecladillo = 0;
+                        paso = 0;
                         // auxiliar 1 tells the listener new figures were entered; LISTO sends 0
                         // with the current ones.
                         auxiliar = 1;
