@@ -824,19 +824,19 @@ namespace selecciondeusuarios
         }
 
         // se recibe por parámetro los nuevos datos.
-        private void Panelimcfin(float talla1, float peso1, int aux)
+        private void Panelimcfin(float talla1, float peso1, int nuevosdatos)
         {
             // The new height and weight are truncated to whole numbers, for example 172.9 becomes
             // 172.
             dat.ActualizaTallaPeso((int)talla1, (int)peso1,Mipj.Nombre);
-            // When aux is non-zero, the weight is also added to the history and the panel stays
-            // open. When aux is 0, the panel fades out.
-            if (aux != 0)
+            // When nuevosdatos is non-zero, the weight is also added to the history and the panel stays
+            // open. When nuevosdatos is 0, the panel fades out.
+            if (nuevosdatos != 0)
                 dat.Añadepeso((int)peso1, Mipj.Nombre);
 
             obtenerdatosplayer();
 
-            if (aux == 0)
+            if (nuevosdatos == 0)
             {
                 Storyboard s = (Storyboard)FindResource("QuitaPanel");
                 s.Completed += sbd_Completed;

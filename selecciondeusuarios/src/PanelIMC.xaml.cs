@@ -13,7 +13,7 @@ namespace selecciondeusuarios
         private int paso;
         private float _altura;
         private float _peso;
-        private int auxiliar;
+        private int nuevosdatos;
 
         public PanelIMC(long altura, long peso, string nombre, BitmapImage fuente)
         {
@@ -70,7 +70,7 @@ namespace selecciondeusuarios
         private void btAct_Click(object sender, RoutedEventArgs e)
         {
             paso = 1;
-            auxiliar = 0;
+            nuevosdatos = 0;
             tbniu.Text = "NUEVO PESO";
             //Para introducir nuevos datos, saco el teclado numerico
             var tecladillo = new TecladoDef.MainWindow();
@@ -113,13 +113,13 @@ namespace selecciondeusuarios
                         coloreatextbox(IMClocal);
                         tbtuimc.Text = IMClocal.ToString("#0.0");
                         paso = 0;
-                        // auxiliar 1 tells the listener new figures were entered; LISTO sends 0
+                        // nuevosdatos 1 tells the listener new figures were entered; LISTO sends 0
                         // with the current ones.
-                        auxiliar = 1;
+                        nuevosdatos = 1;
 
                         //Lanzo la actualizacion de datos al OP principal
                         if (this.listoclick != null)
-                            this.listoclick(_altura, _peso, auxiliar);
+                            this.listoclick(_altura, _peso, nuevosdatos);
                         Graficas.Grafo2 Gh = new Graficas.Grafo2(_nombre);
                         Graficpes.Content = Gh;
                         Gh.Height = Graficpes.Height;
@@ -138,13 +138,13 @@ namespace selecciondeusuarios
         }
 
         //Evento que vuelve a la ventanapresentación
-        public delegate void listo(float altura, float peso, int auxx);
+        public delegate void listo(float altura, float peso, int nuevosdatos);
         public event listo listoclick;
         private void btListo_Click(object sender, RoutedEventArgs e)
         {
-            auxiliar = 0;
+            nuevosdatos = 0;
             if (this.listoclick != null)
-                this.listoclick(_altura, _peso, auxiliar);
+                this.listoclick(_altura, _peso, nuevosdatos);
         }
     }
 }
