@@ -285,23 +285,23 @@ namespace selecciondeusuarios
         {
             // This Personaje is only used to carry the name and image. It is never added to the
             // visual tree.
-            Personaje nsq = new Personaje();
-            nsq.Nombre = nombre;
-            nsq.Imagen = new BitmapImage(new Uri(basePath + "\\Recursos\\" + fuente));
+            Personaje personaje = new Personaje();
+            personaje.Nombre = nombre;
+            personaje.Imagen = new BitmapImage(new Uri(basePath + "\\Recursos\\" + fuente));
 
             switch (pos)
             {
                 case 1:
-                    P1.Nombre = nsq.Nombre;
-                    P1.Imagen = nsq.Imagen;
+                    P1.Nombre = personaje.Nombre;
+                    P1.Imagen = personaje.Imagen;
                     break;
                 case 2:
-                    P2.Nombre = nsq.Nombre;
-                    P2.Imagen = nsq.Imagen;
+                    P2.Nombre = personaje.Nombre;
+                    P2.Imagen = personaje.Imagen;
                     break;
                 case 3:
-                    P3.Nombre = nsq.Nombre;
-                    P3.Imagen = nsq.Imagen;
+                    P3.Nombre = personaje.Nombre;
+                    P3.Imagen = personaje.Imagen;
                     break;
                 // Positions outside 1 to 3 are ignored.
                 default:
@@ -728,7 +728,7 @@ namespace selecciondeusuarios
             juegos = dat.Juegosjugados(Mipj.Nombre);
             try
             {
-                foreach (string tab in juegos)
+                foreach (string juego in juegos)
                 {
                     NombreJuego = new TextBlock();
                     NombreJuego.TextAlignment = System.Windows.TextAlignment.Left;
@@ -741,45 +741,45 @@ namespace selecciondeusuarios
 
                     // Only these four game names get a colour. Any other game keeps the default
                     // foreground.
-                    if (tab == "Piramide")
+                    if (juego == "Piramide")
                     {
                         NombreJuego.Foreground = Brushes.Blue;
                     }
-                    if (tab == "Mitos")
+                    if (juego == "Mitos")
                     {
                         NombreJuego.Foreground = Brushes.Brown;
                     }
-                    if (tab == "Grupos")
+                    if (juego == "Grupos")
                     {
                         NombreJuego.Foreground = Brushes.Green;
                     }
-                    if (tab == "Equivalencias")
+                    if (juego == "Equivalencias")
                     {
                         NombreJuego.Foreground = Brushes.Brown;
                     }
 
 
-                    if (tab == "Piramide")
+                    if (juego == "Piramide")
                     {
                         TiempoJuego.Foreground = Brushes.Blue;
                     }
-                    if (tab == "Mitos")
+                    if (juego == "Mitos")
                     {
                         TiempoJuego.Foreground = Brushes.Brown;
                     }
-                    if (tab == "Grupos")
+                    if (juego == "Grupos")
                     {
                         TiempoJuego.Foreground = Brushes.Green;
                     }
-                    if (tab == "Equivalencias")
+                    if (juego == "Equivalencias")
                     {
                         TiempoJuego.Foreground = Brushes.Brown;
                     }
 
-                    long miTiempo = dat.MejorTiempo(Mipj.Nombre, tab);
+                    long miTiempo = dat.MejorTiempo(Mipj.Nombre, juego);
                     string tiempoFormatoMejor = mejortiempoAformato(miTiempo);
 
-                    NombreJuego.Text = tab + ":";
+                    NombreJuego.Text = juego + ":";
                     TiempoJuego.Text = tiempoFormatoMejor;
                     WrapPanel mWrapPanel = new WrapPanel();
 
